@@ -1,0 +1,15 @@
+using System;
+using System.Web;
+using System.Web.Mvc;
+
+namespace Practice1.Controllers
+{
+    public class AdminHomeController : Controller
+    {
+        // GET: AdminHome
+        public ActionResult Index()
+        {
+            return View();
+        }
+    }
+}
