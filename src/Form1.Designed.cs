@@ -9,6 +9,24 @@ namespace Practice1
 {
     public partial class MainForm : Office2007Form
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         #region Windows Form Designer generated code
 
         /// <summary>
@@ -1529,7 +1547,7 @@ namespace Practice1
             this.checkBox_PiPei_1.TabIndex = 6;
             this.checkBox_PiPei_1.Text = "周一";
             this.checkBox_PiPei_1.UseVisualStyleBackColor = true;
-            this.checkBox_PiPei_1.CheckedChanged += new System.EventHandler(this.checkBox_PiPei_1_CheckedChanged_1);
+            this.checkBox_PiPei_1.CheckedChanged += new System.EventHandler(this.checkBox_PiPei_1_CheckedChanged);
             //
             // groupBox_PiPei_ZuiYou
             //
@@ -1815,7 +1833,7 @@ namespace Practice1
             this.button_Xia.Size = new System.Drawing.Size(163, 84);
             this.button_Xia.TabIndex = 8;
             this.button_Xia.UseVisualStyleBackColor = true;
-            this.button_Xia.Click += new System.EventHandler(this.button_Xia_Click);
+            this.button_Xia.Click += new System.EventHandler(this.button4_Click_1);
             //
             // nowcheck
             //
@@ -2733,15 +2751,15 @@ namespace Practice1
             //
             this.bw_ZuanShi.WorkerSupportsCancellation = true;
             this.bw_ZuanShi.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker1_DoWork_1);
-            this.bw_ZuanShi.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bw_ZuanShi_RunWorkerCompleted);
+            this.bw_ZuanShi.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker1_RunWorkerCompleted);
             //
             // bw_QuanMianZhenDuan
             //
             this.bw_QuanMianZhenDuan.WorkerReportsProgress = true;
             this.bw_QuanMianZhenDuan.WorkerSupportsCancellation = true;
             this.bw_QuanMianZhenDuan.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bw_DianPuLaiYuan_DoWork);
-            this.bw_QuanMianZhenDuan.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.bw_QuanMianZhenDuan_ProgressChanged);
-            this.bw_QuanMianZhenDuan.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bw_QuanMianZhenDuan_RunWorkerCompleted);
+            this.bw_QuanMianZhenDuan.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.BGWrok_ProgressChanged);
+            this.bw_QuanMianZhenDuan.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.BGWrok_RunWorkerCompleted);
             //
             // pictureBox1
             //
@@ -2994,5 +3012,259 @@ namespace Practice1
         }
 
         #endregion
+
+        private System.Windows.Forms.TabPage tab_XuanZe;
+        private System.Windows.Forms.Label label_xuanze_mingzi;
+        private System.Windows.Forms.Button button_XuanZe_Next;
+        private System.Windows.Forms.GroupBox groupBox_XuanZe1;
+        private System.Windows.Forms.ListView listView_XuanZe;
+        private System.Windows.Forms.ColumnHeader XuanZe_XuHao;
+        private System.Windows.Forms.ColumnHeader XuanZe_GuanJianCi1;
+        private System.Windows.Forms.GroupBox groupBox_XuanZe2;
+        private System.Windows.Forms.Label label_XuanZe_TiShiXinXi;
+        private System.Windows.Forms.TabControl tabControl_XuanZe;
+        private System.Windows.Forms.Button button_ChaXunHuoQu;
+        private System.Windows.Forms.Label label_XuanZe_GuanJianCi;
+        private System.Windows.Forms.Button button_XuanZeStop;
+        private System.Windows.Forms.Label label_XuanZeZhengZaiChaXun;
+        private System.Windows.Forms.TabPage tab_ChaXun;
+        private System.Windows.Forms.ListView listView_ChaXun;
+        private System.Windows.Forms.ColumnHeader ChaXun_XuHao;
+        private System.Windows.Forms.ColumnHeader ChaXun_GuanJianCi;
+        private System.Windows.Forms.ColumnHeader ChaXun_PaiMing;
+        private System.Windows.Forms.Label label_ChaXun_ChaXun;
+        private System.Windows.Forms.GroupBox groupBox_ChaXun;
+        private System.Windows.Forms.Label label_chaxun_name;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Button button_ChaXun_Next;
+        private System.Windows.Forms.Label label_ChaXun_Pages;
+        private System.Windows.Forms.TextBox textBox_ChaXun_ChaXun;
+        private System.Windows.Forms.CheckBox checkBox_ChaXun_QuanXuan;
+        private System.Windows.Forms.Button button_ChaXun_RenQi;
+        private System.Windows.Forms.Button button_ChaXun_Stop;
+        private System.Windows.Forms.Label label_ChaXun_State;
+        private System.Windows.Forms.Button button_ChaXun_ShouDongChaXun;
+        private System.Windows.Forms.TextBox textBox_ChaXun_ShouDongChaXun;
+        private System.Windows.Forms.TabPage tab_HuoQu;
+        private System.Windows.Forms.GroupBox groupBox_HuoQu;
+        private System.Windows.Forms.Label label_huoqu_name;
+        private System.Windows.Forms.ListView listView_HuoQu;
+        private System.Windows.Forms.ColumnHeader HuoQu_XuHao;
+        private System.Windows.Forms.ColumnHeader HuoQu_GuanJianCi;
+        private System.Windows.Forms.ColumnHeader HuoQu_PingJunSouSuoPaiMing;
+        private System.Windows.Forms.ColumnHeader HuoQu_ZhanXianLiang;
+        private System.Windows.Forms.ColumnHeader HuoQU_DianJiLiang;
+        private System.Windows.Forms.ColumnHeader HuoQu_DianJiLv;
+        private System.Windows.Forms.ColumnHeader HuoQu_RuDianCiShu;
+        private System.Windows.Forms.ColumnHeader HuoQu_FangKeShu;
+        private System.Windows.Forms.ColumnHeader HuoQu_FangWenShenDu;
+        private System.Windows.Forms.ColumnHeader HuoQu_TiaoShiLv;
+        private System.Windows.Forms.ColumnHeader HuoQu_ChengJiaoKeHuShu;
+        private System.Windows.Forms.ColumnHeader HuoQu_ChengJiaoJianShu;
+        private System.Windows.Forms.ColumnHeader HuoQu_ChengJiaoJinE;
+        private System.Windows.Forms.ColumnHeader HuoQu_ChengJiaoZhuanHuaLv;
+        private System.Windows.Forms.Label label_HuoQu_DengDaiTiShi;
+        private System.Windows.Forms.Button button_HuoQu_TingZhi;
+        private System.Windows.Forms.TextBox textBox_HuoQu_BaoBeiLianJie;
+        private System.Windows.Forms.CheckBox checkBox_HuoQu;
+        private System.Windows.Forms.Button button_HuoQu_Next;
+        private System.Windows.Forms.Button button_HuoQu_HuoQuBaoBeiXinXi;
+        private System.Windows.Forms.Label label_HuoQu_BaoBeiLianJie;
+        private System.Windows.Forms.TabControl tabControl;
+        private System.Windows.Forms.TabPage tab_SheZhi;
+        private System.Windows.Forms.Label label_shezhi_name;
+        private System.Windows.Forms.Button button_SheZhi_Next;
+        private System.Windows.Forms.GroupBox groupBox_SheZhi_SheZhi;
+        private System.Windows.Forms.CheckBox checkBox_SheZhi_23;
+        private System.Windows.Forms.CheckBox checkBox_SheZhi_15;
+        private System.Windows.Forms.CheckBox checkBox_SheZhi_22;
+        private System.Windows.Forms.CheckBox checkBox_SheZhi_14;
+        private System.Windows.Forms.CheckBox checkBox_SheZhi_21;
+        private System.Windows.Forms.CheckBox checkBox_SheZhi_13;
+        private System.Windows.Forms.CheckBox checkBox_SheZhi_20;
+        private System.Windows.Forms.CheckBox checkBox_SheZhi_12;
+        private System.Windows.Forms.CheckBox checkBox_SheZhi_19;
+        private System.Windows.Forms.CheckBox checkBox_SheZhi_11;
+        private System.Windows.Forms.CheckBox checkBox_SheZhi_18;
+        private System.Windows.Forms.CheckBox checkBox_SheZhi_10;
+        private System.Windows.Forms.CheckBox checkBox_SheZhi_17;
+        private System.Windows.Forms.CheckBox checkBox_SheZhi_9;
+        private System.Windows.Forms.CheckBox checkBox_SheZhi_16;
+        private System.Windows.Forms.CheckBox checkBox_SheZhi_8;
+        private System.Windows.Forms.CheckBox checkBox_SheZhi_7;
+        private System.Windows.Forms.CheckBox checkBox_SheZhi_6;
+        private System.Windows.Forms.CheckBox checkBox_SheZhi_5;
+        private System.Windows.Forms.CheckBox checkBox_SheZhi_4;
+        private System.Windows.Forms.CheckBox checkBox_SheZhi_3;
+        private System.Windows.Forms.CheckBox checkBox_SheZhi_2;
+        private System.Windows.Forms.CheckBox checkBox_SheZhi_1;
+        private System.Windows.Forms.CheckBox checkBox_SheZhi_0;
+        private System.Windows.Forms.Label label_SheZhi_GaoFeng;
+        private System.Windows.Forms.TabPage tab_KaWei;
+        private System.Windows.Forms.GroupBox groupBox_KaWei_KaWei;
+        private System.Windows.Forms.ListView listView_KaWei_Center;
+        private System.Windows.Forms.ColumnHeader KaWei_ShiJian;
+        private System.Windows.Forms.ColumnHeader KaWei_ZhouYi;
+        private System.Windows.Forms.ColumnHeader KaWei_ZhouEr;
+        private System.Windows.Forms.ColumnHeader KaWei_ZhouSan;
+        private System.Windows.Forms.ColumnHeader KaWei_ZhouSi;
+        private System.Windows.Forms.ColumnHeader KaWei_ZhouWu;
+        private System.Windows.Forms.ColumnHeader KaWei_ZhouLiu;
+        private System.Windows.Forms.ColumnHeader KaWei_ZhouRi;
+        private System.Windows.Forms.ColumnHeader KaWei_ZongJi;
+        private System.Windows.Forms.GroupBox groupBox_KaWei2;
+        private System.Windows.Forms.RichTextBox richTextBox_KaWei;
+        private System.Windows.Forms.Button button_KaWei_Next;
+        private System.Windows.Forms.TabPage tab_PiPei;
+        private System.Windows.Forms.GroupBox groupBox_PiPei_PiPei;
+        private System.Windows.Forms.GroupBox groupBox_PiPei_SuoPi;
+        private System.Windows.Forms.RichTextBox richTextBox_PiPei;
+        private System.Windows.Forms.Label label_PiPei_ChaXunBaoBeiXinXi;
+        private System.Windows.Forms.CheckBox checkBox_PiPei_7;
+        private System.Windows.Forms.Label label_PiPei_ChaXun;
+        private System.Windows.Forms.CheckBox checkBox_PiPei_6;
+        private System.Windows.Forms.CheckBox checkBox_PiPei_5;
+        private System.Windows.Forms.Label label_PiPei_ShuoMing;
+        private System.Windows.Forms.CheckBox checkBox_PiPei_4;
+        private System.Windows.Forms.CheckBox checkBox_PiPei_3;
+        private System.Windows.Forms.CheckBox checkBox_PiPei_2;
+        private System.Windows.Forms.Label label_PiPei_PiPei;
+        private System.Windows.Forms.CheckBox checkBox_PiPei_1;
+        private System.Windows.Forms.GroupBox groupBox_PiPei_ZuiYou;
+        private System.Windows.Forms.RichTextBox richTextBox1_PiPei2;
+        private System.Windows.Forms.Button button_PiPei_pipei;
+        private System.Windows.Forms.GroupBox groupBox_PiPei_center;
+        private System.Windows.Forms.TabPage tab_DianPu;
+        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.TabPage tab_ChanPin;
+        private System.Windows.Forms.PictureBox pictureBox4;
+        private System.Windows.Forms.TabPage tab_XuanZeRiQi;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Button button_XuanZeRiQi_FenXi;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.RadioButton radioButton7;
+        private System.Windows.Forms.RadioButton radioButton8;
+        private System.Windows.Forms.RadioButton radioButton9;
+        private System.Windows.Forms.RadioButton radioButton10;
+        private System.Windows.Forms.RadioButton radioButton11;
+        private System.Windows.Forms.RadioButton radioButton12;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.TabPage tab_ZhuanHua;
+        private System.Windows.Forms.PictureBox pictureBox5;
+        private System.Windows.Forms.TabPage tab_YunBeiFen;
+        private System.Windows.Forms.PictureBox pictureBox6;
+        private System.Windows.Forms.TabPage tab_DianPu2;
+        private System.Windows.Forms.Button button_Xia;
+        private System.Windows.Forms.Label nowcheck;
+        private System.Windows.Forms.Label label2;
+        private DevComponents.DotNetBar.Controls.GroupPanel groupPanel1;
+        private System.Windows.Forms.ListView ListView_ZongHe;
+        private System.Windows.Forms.ColumnHeader columnHeader6;
+        private System.Windows.Forms.ImageList ImgList;
+        private System.Windows.Forms.Button button6;
+        private System.Windows.Forms.Label score;
+        private DevComponents.DotNetBar.Controls.ProgressBarX progressBar;
+        private System.Windows.Forms.PictureBox pictureBox2;
+        private System.Windows.Forms.TabPage tab_DianPu3;
+        private System.Windows.Forms.WebBrowser ie2;
+        private System.Windows.Forms.WebBrowser ie;
+        private System.Windows.Forms.Button button5;
+        private System.Windows.Forms.TabPage tab_BaoBeiYinLiu;
+        private System.Windows.Forms.Button button7;
+        private System.Windows.Forms.Label label_yinliu_tishi;
+        private System.Windows.Forms.Button button_BaoBeiYiLiu_Next;
+        private System.Windows.Forms.ListView listView_BaoBeiYinLiu_BaoBei;
+        private System.Windows.Forms.ColumnHeader columnHeader1;
+        private System.Windows.Forms.ColumnHeader columnHeader11;
+        private System.Windows.Forms.ColumnHeader columnHeader12;
+        private System.Windows.Forms.ColumnHeader columnHeader13;
+        private System.Windows.Forms.ColumnHeader columnHeader14;
+        private System.Windows.Forms.ColumnHeader columnHeader15;
+        private System.Windows.Forms.ColumnHeader columnHeader16;
+        private System.Windows.Forms.ColumnHeader columnHeader17;
+        private System.Windows.Forms.ColumnHeader columnHeader18;
+        private System.Windows.Forms.ColumnHeader columnHeader19;
+        private System.Windows.Forms.ColumnHeader columnHeader20;
+        private System.Windows.Forms.ColumnHeader columnHeader21;
+        private System.Windows.Forms.ColumnHeader columnHeader22;
+        private System.Windows.Forms.ColumnHeader columnHeader23;
+        private System.Windows.Forms.Button button_BaoBeiYiLiu_YiJian;
+        private System.Windows.Forms.Label label_BaoBeiYiLiu_QingShuRu;
+        private System.Windows.Forms.TextBox textBox_baobeiyinliu;
+        private System.Windows.Forms.TabPage tab_DianPuZuanShiCi;
+        private System.Windows.Forms.Button button_GoMining;
+        private System.Windows.Forms.Button button3;
+        private System.Windows.Forms.Label label_ZuanShiCi;
+        private System.Windows.Forms.Button button_ZuanShiCi;
+        private System.Windows.Forms.ListView listView_DianPuZuanShiCi;
+        private System.Windows.Forms.ColumnHeader columnHeader2;
+        private System.Windows.Forms.ColumnHeader columnHeader3;
+        private System.Windows.Forms.ColumnHeader columnHeader4;
+        private System.Windows.Forms.ColumnHeader columnHeader5;
+        private System.Windows.Forms.Label label_DianPuZuoShiCi_DianPu;
+        private System.Windows.Forms.TabPage tab_BianHua;
+        private System.Windows.Forms.Button button4;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.ListView listView_BianHua_GuanJianCi2;
+        private System.Windows.Forms.ColumnHeader columnHeader7;
+        private System.Windows.Forms.Label label_BianHua;
+        private System.Windows.Forms.ListView listView_BianHua_DiQu;
+        private System.Windows.Forms.ColumnHeader columnHeader24;
+        private System.Windows.Forms.ListView listView_BianHua_GuanJianCi1;
+        private System.Windows.Forms.ColumnHeader columnHeader25;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.ListView listView_BianHua_BaoBei;
+        private System.Windows.Forms.ColumnHeader columnHeader26;
+        private System.Windows.Forms.ColumnHeader columnHeader27;
+        private System.Windows.Forms.ListView listView_BianHua_Dianpu;
+        private System.Windows.Forms.ColumnHeader columnHeader28;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.TabPage Tab_Result2;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.Button button8;
+        private System.Windows.Forms.ListView listView_Result2;
+        private System.Windows.Forms.ColumnHeader columnHeader32;
+        private System.Windows.Forms.ColumnHeader columnHeader33;
+        private System.Windows.Forms.ColumnHeader columnHeader34;
+        private System.Windows.Forms.ColumnHeader columnHeader35;
+        private System.Windows.Forms.ColumnHeader columnHeader36;
+        private System.Windows.Forms.TabPage tabPage_Mining;
+        private System.Windows.Forms.GroupBox groupBox_Mining;
+        private System.Windows.Forms.TabControl tabControl_Mining;
+        private System.Windows.Forms.Button button_miningadd;
+        private System.Windows.Forms.TextBox textBox_Mining;
+        private System.Windows.Forms.Label label1_mining_tishi;
+        private DevComponents.DotNetBar.PanelEx user;
+        private System.Windows.Forms.Button ClearData;
+        private System.Windows.Forms.PictureBox pictureBox7;
+        private System.Windows.Forms.Button button2;
+        private DevComponents.DotNetBar.LabelX UM;
+        private DevComponents.DotNetBar.LabelX labelX1;
+        private DevComponents.DotNetBar.PanelEx adv;
+        private System.Windows.Forms.PictureBox pictureBox3;
+        private System.ComponentModel.BackgroundWorker bw_HuoQu;
+        private System.ComponentModel.BackgroundWorker bw_XuanZe;
+        private System.ComponentModel.BackgroundWorker bw_ChaXun;
+        private System.ComponentModel.BackgroundWorker bwyinliu;
+        private System.ComponentModel.BackgroundWorker bw_ZuanShi;
+        private System.ComponentModel.BackgroundWorker bw_QuanMianZhenDuan;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.Button yunbeifen;
+        private System.Windows.Forms.Button zhuanhuazhushou;
+        private System.Windows.Forms.Button chanpinzhushou;
+        private System.Windows.Forms.Button jingquexiajia;
+        private System.Windows.Forms.Button liuliangfenxi;
+        private System.Windows.Forms.Button biaotiyouhua;
+        private System.Windows.Forms.Button dianpuzhenduan;
+        private System.Windows.Forms.ColumnHeader columnHeader8;
+        private System.Windows.Forms.ColumnHeader columnHeader10;
+        private System.Windows.Forms.ColumnHeader columnHeader30;
+        private System.Windows.Forms.ColumnHeader columnHeader9;
+        private System.Windows.Forms.ColumnHeader columnHeader29;
+        private System.Windows.Forms.ColumnHeader columnHeader31;
+        private System.ComponentModel.BackgroundWorker bw_Mining;
+        private System.ComponentModel.BackgroundWorker bw_mineadd;
     }
 }

@@ -25,7 +25,7 @@ namespace Practice1
             string[] strid2 = null;
             // DoWork runs off the UI thread, so the link text is read through Invoke. Only the
             // part before the first ')' is kept.
-            Invoke(new MethodInvoker(() => { strid = textBox_baobeilianjie.Text; strid2 = strid.Split(')');  }));
+            Invoke(new MethodInvoker(() => { strid = textBox_HuoQu_BaoBeiLianJie.Text; strid2 = strid.Split(')');  }));
             
             HttpWebRequest myhttp = null;
             HttpWebResponse myres = null;

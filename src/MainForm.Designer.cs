@@ -1,4 +1,3 @@
-using DevComponents.Editors.IpAddressEditor;
 using DevComponents.DotNetBar;
 using System;
 using System.ComponentModel;

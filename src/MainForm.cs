@@ -842,5 +842,378 @@ namespace Practice1
 
                         }
 
+
+        private string day, yesterday, day1, yesterday1;//流量变化的两天：表名用和显示用
+        private int[] page5 = new int[24];//高峰时段，每小时一项
+        private int[] page6 = new int[7];//匹配的星期，每天一项
+        private ListView lv1 = new ListView();//挖词结果列表
+        private ListView listview;//卡位结果列表
+        private TabPage tabpage;
+        private string session;//量子统计登录值
+        private int quxiaostate;
+        private int k;
+        private int completecount;//浏览器加载完成次数
+        private View ar;
+        private int zuanshiciClickState;
+
+        public MainForm()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 隐藏所有选项卡
+        /// </summary>
+        private void HideTab()
+        {
+            tabControl.TabPages.Clear();
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            HideTab();
+        }
+
+        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            foreach (BackgroundWorker worker in new[] { bw_HuoQu, bw_XuanZe, bw_ChaXun, bwyinliu, bw_ZuanShi, bw_QuanMianZhenDuan })
+                if (worker.IsBusy)
+                    worker.CancelAsync();
+        }
+
+        //===================================导航按钮===================================//
+
+        private void button2_Click(object sender, EventArgs e)
+        {//店铺诊断
+            HideTab();
+            tab_DianPu.Parent = tabControl;
+            tabControl.SelectedTab = tab_DianPu;
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {//标题优化
+            HideTab();
+            tab_BaoBeiYinLiu.Parent = tabControl;
+            tab_DianPuZuanShiCi.Parent = tabControl;
+            tabPage_Mining.Parent = tabControl;
+            tabControl.SelectedTab = tab_BaoBeiYinLiu;
+        }
+
+        private void button4_Click(object sender, EventArgs e)
+        {//流量分析
+            HideTab();
+            tab_XuanZeRiQi.Parent = tabControl;
+            tab_BianHua.Parent = tabControl;
+            tabControl.SelectedTab = tab_XuanZeRiQi;
+        }
+
+        private void jingquexiajia_Click(object sender, EventArgs e)
+        {//精确下架
+            HideTab();
+            tab_HuoQu.Parent = tabControl;
+            tab_ChaXun.Parent = tabControl;
+            tab_XuanZe.Parent = tabControl;
+            tab_SheZhi.Parent = tabControl;
+            tab_KaWei.Parent = tabControl;
+            tab_PiPei.Parent = tabControl;
+            tabControl.SelectedTab = tab_HuoQu;
+        }
+
+        private void chanpinzhushou_Click(object sender, EventArgs e)
+        {
+            HideTab();
+            tab_ChanPin.Parent = tabControl;
+            tabControl.SelectedTab = tab_ChanPin;
+        }
+
+        private void button8_Click(object sender, EventArgs e)
+        {//转化助手
+            HideTab();
+            tab_ZhuanHua.Parent = tabControl;
+            tabControl.SelectedTab = tab_ZhuanHua;
+        }
+
+        //===================================获取界面===================================//
+
+        private void button1_Click(object sender, EventArgs e)
+        {//获取宝贝信息
+            if (!bwyinliu.IsBusy && !bw_ChaXun.IsBusy && !bw_HuoQu.IsBusy && !bw_QuanMianZhenDuan.IsBusy && !bw_XuanZe.IsBusy && !bw_ZuanShi.IsBusy)
+            {
+                listView_HuoQu.Items.Clear();
+                new FetchItemState { form = this }.ReadItemLink();
+                button_HuoQu_HuoQuBaoBeiXinXi.Enabled = false;
+                button_HuoQu_TingZhi.Enabled = true;
+                bw_HuoQu.RunWorkerAsync();
+            }
+            else
+            {
+                MessageBox.Show("检测到还有进行中的任务，请在完成其他任务后重试。");
+            }
+        }
+
+        private void textBox_HuoQu_BaoBeiLianJie_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+                button1_Click(sender, e);
+        }
+
+        private void button_HuoQu_Next_Click(object sender, EventArgs e)
+        {
+            if (bw_HuoQu.IsBusy == true)
+            {
+                MessageBox.Show("正在获取宝贝信息，请稍候...");
+            }
+            else
+            {
+                tabControl.SelectedTab = tab_ChaXun;
+                listView_ChaXun.Items.Clear();
+                int i = 1;
+                foreach (ListViewItem checkedItem in listView_HuoQu.CheckedItems)
+                {
+                    ListViewItem myItem = new ListViewItem(i.ToString());
+                    myItem.SubItems.Add(checkedItem.SubItems[1].Text);
+                    myItem.SubItems.Add("");
+                    myItem.Checked = true;
+                    listView_ChaXun.Items.Add(myItem);
+                    i++;
+                }
+            }
+        }
+
+        //===================================查询界面===================================//
+
+        private void button1_Click_1(object sender, EventArgs e)
+        {//查询人气排名
+            if (!bwyinliu.IsBusy && !bw_ChaXun.IsBusy && !bw_HuoQu.IsBusy && !bw_QuanMianZhenDuan.IsBusy && !bw_XuanZe.IsBusy && !bw_ZuanShi.IsBusy)
+            {
+                button_ChaXun_RenQi.Enabled = false;
+                button_ChaXun_Stop.Enabled = true;
+                bw_ChaXun.RunWorkerAsync();
+            }
+            else
+            {
+                MessageBox.Show("检测到还有进行中的任务，请在完成其他任务后重试。");
+            }
+        }
+
+        private void textBox_ChaXun_ChaXun_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+                button1_Click_1(sender, e);
+        }
+
+        private void button_ChaXun_Stop_Click(object sender, EventArgs e)
+        {
+            if (bw_ChaXun.IsBusy)
+                bw_ChaXun.CancelAsync();
+        }
+
+        private void button1_Click_2(object sender, EventArgs e)
+        {//手动添加关键词
+            ListViewItem myItem = new ListViewItem((listView_ChaXun.Items.Count + 1).ToString());
+            myItem.SubItems.Add(textBox_ChaXun_ShouDongChaXun.Text);
+            myItem.SubItems.Add("");
+            myItem.Checked = true;
+            listView_ChaXun.Items.Add(myItem);
+        }
+
+        private void textBox_ChaXun_ShouDongChaXun_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+                button1_Click_2(sender, e);
+        }
+
+        //===================================宝贝流量和钻石词===================================//
+
+        private void button7_Click(object sender, EventArgs e)
+        {//停止获取宝贝流量
+            if (bwyinliu.IsBusy)
+                bwyinliu.CancelAsync();
+        }
+
+        private void bwyinliu_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Cancelled)
+            {
+                MessageBox.Show("已取消");
+            }
+            button_BaoBeiYiLiu_YiJian.Enabled = true;
+            button7.Enabled = false;
+        }
+
+        private void button3_Click_2(object sender, EventArgs e)
+        {//取消获取钻石词
+            if (bw_ZuanShi.IsBusy)
+                bw_ZuanShi.CancelAsync();
+        }
+
+        //===================================挖词工具===================================//
+
+        private void button_GoMining_Click(object sender, EventArgs e)
+        {
+            tabControl.SelectedTab = tabPage_Mining;
+            if (!bw_Mining.IsBusy)
+            {
+                tabControl_Mining.TabPages.Clear();
+                bw_Mining.RunWorkerAsync();
+            }
+        }
+
+        private void button_miningadd_Click(object sender, EventArgs e)
+        {
+            if (!bw_mineadd.IsBusy)
+                bw_mineadd.RunWorkerAsync();
+        }
+
+        private void textBox_Mining_MouseClick(object sender, MouseEventArgs e)
+        {
+            if (textBox_Mining.Text == "请输入关键词")
+            {
+                textBox_Mining.Text = "";
+            }
+        }
+
+        private void textBox_Mining_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+                button_miningadd_Click(sender, e);
+        }
+
+        /// <summary>
+        /// 淘宝搜索下拉框推荐的关键词
+        /// </summary>
+        private static System.Collections.Generic.List<string> SuggestKeywords(string keyword)
+        {
+            System.Net.HttpWebRequest request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create("http://suggest.taobao.com/sug?code=utf-8&q=" + Uri.EscapeDataString(keyword));
+            request.Method = "GET";
+            using (System.Net.WebResponse response = request.GetResponse())
+            using (System.IO.StreamReader sr = new System.IO.StreamReader(response.GetResponseStream(), System.Text.Encoding.UTF8))
+            {
+                Newtonsoft.Json.Linq.JObject obj = Newtonsoft.Json.Linq.JObject.Parse(sr.ReadToEnd());
+                System.Collections.Generic.List<string> words = new System.Collections.Generic.List<string>();
+                foreach (Newtonsoft.Json.Linq.JToken result in obj["result"])
+                    words.Add(result[0].ToString());
+                return words;
+            }
+        }
+
+        /// <summary>
+        /// 一个关键词的推荐结果列表
+        /// </summary>
+        private static ListView MiningList(System.Collections.Generic.List<string> words)
+        {
+            ListView list = new ListView();
+            list.View = View.Details;
+            list.Columns.Add("一级关键词");
+            list.Columns[0].Width = 600;
+            list.Font = new System.Drawing.Font("Tahoma", 16F);
+            foreach (string word in words)
+                list.Items.Add(new ListViewItem(word));
+            return list;
+        }
+
+        private void bw_Mining_DoWork(object sender, DoWorkEventArgs e)
+        {
+            MiningState mining = new MiningState { form = this };
+            Invoke(new MethodInvoker(mining.ReadCheckedCount));
+            for (int kcount = 0; kcount < mining.checkedcount; kcount++)
+            {
+                MiningTabState tabState = new MiningTabState { owner = mining, kcount = kcount };
+                MiningKeywordState keywordState = new MiningKeywordState { owner = mining, tabState = tabState };
+                Invoke(new MethodInvoker(keywordState.ReadKeyword));
+                System.Collections.Generic.List<string> words = SuggestKeywords(keywordState.bbkeyword);
+                Invoke(new MethodInvoker(delegate
+                {
+                    if (words.Count == 0)
+                    {
+                        tabState.AddEmptyKeywordTab();
+                    }
+                    else
+                    {
+                        lv1 = MiningList(words);
+                        tabState.AddKeywordTab();
+                    }
+                }));
+            }
+        }
+
+        private void bw_Mining_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+            }
+        }
+
+        private void bw_mineadd_DoWork(object sender, DoWorkEventArgs e)
+        {
+            ManualMiningState manual = new ManualMiningState { form = this };
+            Invoke(new MethodInvoker(manual.ReadKeyword));
+            System.Collections.Generic.List<string> words = SuggestKeywords(manual.bbkeyword);
+            if (words.Count == 0)
+                words.Add("该关键词暂无推荐");
+            Invoke(new MethodInvoker(delegate
+            {
+                lv1 = MiningList(words);
+                manual.AddKeywordTab();
+            }));
+        }
+
+        //===================================全面诊断和流量变化===================================//
+
+        private void button8_Click_1(object sender, EventArgs e)
+        {//重新体检
+            button1_Click_4(sender, e);
+        }
+
+        private void button4_Click_2(object sender, EventArgs e)
+        {//选择日期
+            tabControl.SelectedTab = tab_XuanZeRiQi;
+        }
+
+        private void ie_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
+        {
+            completecount++;
+        }
+
+        private void ie2_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
+        {
+            completecount++;
+        }
+
+        private void ClearData_Click(object sender, EventArgs e)
+        {//清除软件历史数据
+            if (System.IO.File.Exists("data/jn_data.mdb"))
+                System.IO.File.Delete("data/jn_data.mdb");
+            MessageBox.Show("历史数据已清除");
+        }
+
+        private void button2_Click_2(object sender, EventArgs e) { }
+        private void button_ChaXunHuoQu_EnabledChanged(object sender, EventArgs e) { }
+        private void button_XuanZeStop_EnabledChanged(object sender, EventArgs e) { }
+        private void label1_Click_1(object sender, EventArgs e) { }
+        private void label1_Click_2(object sender, EventArgs e) { }
+        private void label1_Click_3(object sender, EventArgs e) { }
+        private void label1_Click_5(object sender, EventArgs e) { }
+        private void label5_Click(object sender, EventArgs e) { }
+        private void label8_Click(object sender, EventArgs e) { }
+        private void label_BaoBeiYiLiu_QingShuRu_Click(object sender, EventArgs e) { }
+        private void label_ChaXun_State_Click(object sender, EventArgs e) { }
+        private void label_PiPei_PiPei_Click(object sender, EventArgs e) { }
+        private void label_yinliu_tishi_Click(object sender, EventArgs e) { }
+        private void listView1_ColumnWidthChanging(object sender, ColumnWidthChangingEventArgs e) { }
+        private void listView1_SelectedIndexChanged_1(object sender, EventArgs e) { }
+        private void listView_DianPuZuanShiCi_ColumnClick(object sender, ColumnClickEventArgs e) { }
+        private void listView_HuoQu_ItemMouseHover(object sender, ListViewItemMouseHoverEventArgs e) { }
+        private void listView_HuoQu_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void listView_KaWei_Center_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void pictureBox1_Click(object sender, EventArgs e) { }
+        private void pictureBox3_Click(object sender, EventArgs e) { }
+        private void tabControl_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void tab_BaoBeiYinLiu_Click(object sender, EventArgs e) { }
+        private void tab_BianHua_Click(object sender, EventArgs e) { }
+        private void tab_Click(object sender, EventArgs e) { }
+        private void tab_DianPuZuanShiCi_Click(object sender, EventArgs e) { }
+        private void user_Click(object sender, EventArgs e) { }
  }
 }

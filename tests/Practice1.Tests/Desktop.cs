@@ -1,0 +1,74 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Practice1;
+using Xunit;
+
+namespace Practice1.Tests
+{
+    /// <summary>Reaches MainForm's private controls and handlers as its designer wires them.</summary>
+    static class Form
+    {
+        const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        public static T Get<T>(this MainForm form, string name)
+        {
+            return (T)typeof(MainForm).GetField(name, Private).GetValue(form);
+        }
+
+        public static void Call(this MainForm form, string handler, EventArgs e = null)
+        {
+            typeof(MainForm).GetMethod(handler, Private).Invoke(form, new object[] { form, e ?? EventArgs.Empty });
+        }
+
+        public static MainForm Shown()
+        {
+            var form = new MainForm();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+    }
+
+    public class DesktopStartTests
+    {
+        [Fact]
+        public void MainFormOpensWithItsSevenButtonsAndNoPage()
+        {
+            using (MainForm form = Form.Shown())
+            {
+                Assert.True(form.Visible);
+                foreach (string button in new[] { "dianpuzhenduan", "biaotiyouhua", "liuliangfenxi", "jingquexiajia", "chanpinzhushou", "zhuanhuazhushou", "yunbeifen" })
+                    Assert.True(form.Get<Button>(button).Visible, button);
+                Assert.Empty(form.Get<TabControl>("tabControl").TabPages);
+            }
+        }
+
+        [Fact]
+        public void DelistingButtonAttachesExactlyItsSixPages()
+        {
+            using (MainForm form = Form.Shown())
+            {
+                form.Call("yunbeifen_Click");
+                form.Call("jingquexiajia_Click");
+                TabControl tabs = form.Get<TabControl>("tabControl");
+                Assert.Equal(new[] { "tab_HuoQu", "tab_ChaXun", "tab_XuanZe", "tab_SheZhi", "tab_KaWei", "tab_PiPei" },
+                    tabs.TabPages.Cast<TabPage>().Select(p => p.Name));
+                Assert.Same(form.Get<TabPage>("tab_HuoQu"), tabs.SelectedTab);
+            }
+        }
+
+        [Fact]
+        public void TrafficAnalysisButtonPutsTheChangePageSecond()
+        {
+            using (MainForm form = Form.Shown())
+            {
+                form.Call("button4_Click");
+                TabControl tabs = form.Get<TabControl>("tabControl");
+                Assert.Same(form.Get<TabPage>("tab_BianHua"), tabs.TabPages[1]);
+                Assert.Same(form.Get<TabPage>("tab_XuanZeRiQi"), tabs.SelectedTab);
+            }
+        }
+    }
+}
