@@ -146,6 +146,11 @@ namespace Practice1
             // 6). Rows from every day are appended to the same list.
             for (int mnn = 0; mnn < dotadotanumber; mnn++)
             {
+                if (worker.CancellationPending)
+                {
+                    e.Cancel = true;
+                    return;
+                }
                 DateTime myyestoday = DateTime.Now;
                 myyestoday = myyestoday.AddDays(-1 - mnn);
                 dd = myyestoday.ToString("yyyy-MM-dd");

@@ -22,15 +22,10 @@ namespace Practice1
             float[] getZhuanShiCi = new float[listView_DianPuZuanShiCi.Items.Count];
             int itemCount = 0;
             string chaxun = "", loginurl = "";
-            // These values are set on the UI thread. The loop count comes from itemCount, not from
-            // the array length.
-            this.Invoke(new MethodInvoker(delegate
-            {
-                itemCount = 0;
-                chaxun = "";
-                loginurl = "";
-            }));
-            MethodInvoker method = null;
+            // The loop count is read on the UI thread, from the list the array was sized by.
+            DiamondWordState diamond = new DiamondWordState { form = this };
+            this.Invoke(new MethodInvoker(diamond.ReadItemCount));
+            itemCount = diamond.itemCount;
             for (int g = 0; g < itemCount; g++)
             {
                 var worker = sender as BackgroundWorker;
@@ -44,14 +39,9 @@ namespace Practice1
                 try
                 {
                     string SS = "";
-                    // The delegate is built once but reads g when it is invoked, so each call
-                    // shows the current keyword.
-                    if (method == null) method = new MethodInvoker(delegate
-                    {
-                        ListViewItem Items = listView_DianPuZuanShiCi.Items[g];
-                        label_ZuanShiCi.Text = "正在获取" + Items.SubItems[3].Text + "的数据.";
-                    });
-                    this.Invoke(method);
+                    // Shows the current keyword and builds its sales-sorted search address.
+                    this.Invoke(new MethodInvoker(new DiamondWordRowState { owner = diamond, i = g }.ShowKeywordProgress));
+                    loginurl = diamond.loginurl;
                     HttpWebResponse res = null;
                     HttpWebRequest SG = (HttpWebRequest)WebRequest.Create(loginurl);
                     SG.Method = "GET";
@@ -79,15 +69,17 @@ namespace Practice1
                         ListViewItem LV = listView_DianPuZuanShiCi.Items[g];
                         LV.SubItems[2].Text = SS;
                     }));
-                    // The fallback text from the else branch cannot be parsed, so this throws and
-                    // the catch above handles it.
-                    float PMc = float.Parse(SS);
-                    getZhuanShiCi[g] = PMc;
+                    // A keyword with no deal count found keeps 0 deals.
+                    if (SS != "未获取到宝贝最低成交量")
+                    {
+                        float PMc = float.Parse(SS);
+                        getZhuanShiCi[g] = PMc;
+                    }
                 }
                 catch (System.Exception ex)
                 {
-                    // A failed request or parse steps g back, so the same keyword is tried again
-                    // and the loop only moves on after it succeeds.
+                    // A failed request steps g back, so the same keyword is tried again and the
+                    // loop only moves on after it succeeds.
                     g--;
                 }
             }
@@ -97,10 +89,10 @@ namespace Practice1
             }));
             try
             {
-                MethodInvoker getan = null;
                 float[] zongshuju = new float[itemCount],
                         zonglian = new float[itemCount],
                         zonglianshuju = new float[itemCount];
+                DiamondWordStringState wordString = new DiamondWordStringState { owner = diamond };
                 string n = "";
                 string[] ZuanShiCistring;
                 int k;
@@ -110,9 +102,11 @@ namespace Practice1
                     if (p == null) p = new MethodInvoker(delegate
                     {
                         ListViewItem Items = listView_DianPuZuanShiCi.Items[sdf];
-                        label_ZuanShiCi.Text = "正在计算" + Items.SubItems[3].Text + "";
+                        label_ZuanShiCi.Text = "正在计算" + Items.SubItems[0].Text + "";
                     });
                     this.Invoke(p);
+                    this.Invoke(new MethodInvoker(new ThroughTrainState { owner = diamond, stringState = wordString, i = sdf }.ReadWord));
+                    n = wordString.n;
                     n = n.Replace("%", "");
                     zongshuju[sdf] = float.Parse(n);    //百分比
                     // Adding 1 to the sales count keeps the divisor from being zero when a keyword
@@ -154,12 +148,9 @@ namespace Practice1
                     {
                         ZuanShiCistring[k] = "否";
                     }
-                    if (getan == null) getan = new MethodInvoker(delegate
-                    {
-                        ListViewItem LV = listView_DianPuZuanShiCi.Items[k];
-                        LV.SubItems[1].Text = ZuanShiCistring[k];
-                    });
-                    this.Invoke(getan);
+                    wordString.k = k;
+                    wordString.ZuanShiCistring = ZuanShiCistring;
+                    this.Invoke(new MethodInvoker(wordString.ShowWordString));
                 }
             }
             catch (System.Exception ex)
@@ -284,7 +275,7 @@ namespace Practice1
                 }
                 #region "生成listview"
                 // Each row is Keyword, ratio, and then two "未获取" placeholders. The worker later
-                // reads index 3 and writes into indexes 1 and 2.
+                // reads indexes 0 and 1 and writes into indexes 2 and 3.
                 for (int k = 0; k < num; k++)
                 {
                     ListViewItem WZ1 = new ListViewItem();

@@ -599,21 +599,9 @@ namespace Practice1
             tempid = tempid.Replace("id=", "");
             mybaobeiid = tempid;
 
-            chaxunlist = 0;
-            Invoke((MethodInvoker)delegate
-            {
-
-                for (int i = 0; i < listView_XuanZe.CheckedItems.Count; i++)
-                {
-                    chaxunlist = i;
-
-                }
-
-
-
-            });
-
-            MethodInvoker methodinvok = null;
+            RankQueryState rankQuery = new RankQueryState { form = this };
+            Invoke((MethodInvoker)rankQuery.ReadCheckedCount);
+            chaxunlist = rankQuery.chaxunlist;
 
             for (int j = 0; j < chaxunlist; j++)
             {
@@ -628,17 +616,10 @@ namespace Practice1
                         return;
                     }
 
-                    System.Windows.Forms.ListViewItem coll = new System.Windows.Forms.ListViewItem();
-
-
-                    Invoke((MethodInvoker)delegate
-                    {
-
-                        coll =
-                        (
-                        listView_XuanZe.CheckedItems[j]
-                        );
-                    });
+                    RankQueryRowState rankRow = new RankQueryRowState { owner = rankQuery, j = j };
+                    RankQueryItemState rankItem = new RankQueryItemState { owner = rankQuery, rowState = rankRow };
+                    Invoke((MethodInvoker)rankItem.ShowQuerying);
+                    System.Windows.Forms.ListViewItem coll = rankItem.coll;
 
 
                     string baobeiname2;
@@ -705,10 +686,7 @@ namespace Practice1
                                     string s2 = i1.ToString();
                                     string s3 = s1 + "页" + s2 + "位";
 
-                                    this.Invoke((MethodInvoker)delegate
-                                    {
-                                        listView_ChaXun.Items[j].SubItems.Add(s3);
-                                    });
+                                    this.Invoke((MethodInvoker)new RankResultState { owner = rankQuery, rowState = rankRow, itemState = rankItem, s3 = s3 }.ShowRank);
 
 
                                     yueduint = 1;
@@ -745,20 +723,17 @@ namespace Practice1
 
                     this.Invoke((MethodInvoker)delegate
                     {
-                        sss = listView_ChaXun.Items[j].SubItems[3].Text;
+                        sss = coll.SubItems[2].Text;
                     });
 
                     if (
                     sss == "查询中..."
                     )
                     {
-                        if (methodinvok == null)
-
-                            methodinvok = delegate
+                        this.listView_ChaXun.Invoke((MethodInvoker)delegate
                             {
-                                this.listView_ChaXun.Items[j].SubItems.Add("20页以上位");
-                            };
-                        this.listView_ChaXun.Invoke(methodinvok);
+                                coll.SubItems[2].Text = "未搜索到当前排名";
+                            });
 
 
 
@@ -830,10 +805,9 @@ namespace Practice1
 
             System.Windows.Forms.ListViewItem items = null;
           
-            this.Invoke((MethodInvoker)delegate
-            {
-                 bburl = textBox_HuoQu_BaoBeiLianJie.Text;
-            });
+            ItemSourceState source = new ItemSourceState { form = this };
+            this.Invoke((MethodInvoker)source.ReadSourceLink);
+            bburl = source.bburl;
 
             try{
             
@@ -877,6 +851,11 @@ namespace Practice1
 
             for ( dijitian = 0; dijitian < i; dijitian++)
             {
+                if (worker2.CancellationPending)
+                {
+                    e.Cancel = true;
+                    return;
+                }
                 loginurl2 = DateTime.Now.AddDays(-1 - dijitian).ToString("yyyy-MM-dd");
                 request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create("http://api.linezing.com/=/view/standard/search/itemkey?date=" + loginurl2 + "&item=" + id + "&_s=" + session + "====");
                 request.Method = "GET";
@@ -894,7 +873,8 @@ namespace Practice1
                      sss15 = sss15 + 1;
 
                      items = new System.Windows.Forms.ListViewItem(sss15.ToString());
-
+                     source.items = items;
+                     this.Invoke((MethodInvoker)new ItemSourceRowState { owner = source, data = new ItemSourceDataState { list = list, index = index }, m = m2 }.AddSourceRow);
 
                     
                      if (methodinvok == null)

@@ -1,9 +1,13 @@
 using System;
 using System.Linq;
+using System.ComponentModel;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Practice1;
 using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Practice1.Tests
 {
@@ -22,8 +26,27 @@ namespace Practice1.Tests
             typeof(MainForm).GetMethod(handler, Private).Invoke(form, new object[] { form, e ?? EventArgs.Empty });
         }
 
+        /// <summary>Calls a handler that starts a worker, and pumps the form until the worker has ended.</summary>
+        public static void Run(this MainForm form, string handler, string worker)
+        {
+            form.Call(handler);
+            BackgroundWorker background = form.Get<BackgroundWorker>(worker);
+            DateTime until = DateTime.Now.AddSeconds(120);
+            while (background.IsBusy && DateTime.Now < until)
+                Pump();
+            for (int i = 0; i < 20; i++)
+                Pump();
+        }
+
+        public static void Pump()
+        {
+            Application.DoEvents();
+            Thread.Sleep(5);
+        }
+
         public static MainForm Shown()
         {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             var form = new MainForm();
             form.Show();
             Application.DoEvents();

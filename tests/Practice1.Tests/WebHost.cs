@@ -35,13 +35,13 @@ namespace Practice1.Tests
 
         public string Get(string path)
         {
-            using (var client = new WebClient { Encoding = Encoding.UTF8 })
+            using (var client = new WebClient { Encoding = Encoding.UTF8, Proxy = null })
                 return client.DownloadString("http://127.0.0.1:" + Port + path);
         }
 
         public string Post(string path, string form)
         {
-            using (var client = new WebClient { Encoding = Encoding.UTF8 })
+            using (var client = new WebClient { Encoding = Encoding.UTF8, Proxy = null })
             {
                 client.Headers[HttpRequestHeader.ContentType] = "application/x-www-form-urlencoded";
                 return client.UploadString("http://127.0.0.1:" + Port + path, form);

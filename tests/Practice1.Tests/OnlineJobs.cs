@@ -1,0 +1,157 @@
+using System.Linq;
+using System.Windows.Forms;
+using Practice1;
+using Xunit;
+
+namespace Practice1.Tests
+{
+    /// <summary>The jobs that ask the shop's web services, against the stand-in on shop.test.json.</summary>
+    [Collection("services")]
+    public class OnlineJobsTests
+    {
+        const string OwnItem = "id=1111111111";
+
+        static string[] Column(ListView list, int column)
+        {
+            return list.Items.Cast<ListViewItem>().Select(i => i.SubItems[column].Text).ToArray();
+        }
+
+        static void AddKeyword(MainForm form, string keyword)
+        {
+            form.Get<TextBox>("textBox_ChaXun_ShouDongChaXun").Text = keyword;
+            form.Call("button1_Click_2");
+        }
+
+        [Fact]
+        public void ItemKeywordsAreFetchedForSevenDaysAndHandedToTheRankPage()
+        {
+            using (MainForm form = Form.Shown())
+            {
+                form.Call("jingquexiajia_Click");
+                form.Get<TextBox>("textBox_HuoQu_BaoBeiLianJie").Text = OwnItem;
+                form.Run("button1_Click", "bw_HuoQu");
+
+                ListView rows = form.Get<ListView>("listView_HuoQu");
+                Assert.Equal(Enumerable.Repeat("连衣裙", 7), Column(rows, 1));
+                Assert.Equal("宝贝名字：连衣裙 测试款", form.Get<Label>("label_huoqu_name").Text);
+
+                form.Get<CheckBox>("checkBox_HuoQu").Checked = true;
+                form.Call("button_HuoQu_Next_Click");
+                Assert.Equal(Enumerable.Repeat("连衣裙", 7), Column(form.Get<ListView>("listView_ChaXun"), 1));
+                Assert.Same(form.Get<TabPage>("tab_ChaXun"), form.Get<TabControl>("tabControl").SelectedTab);
+            }
+        }
+
+        [Fact]
+        public void RankIsFoundOnALaterPageOrReportedMissing()
+        {
+            using (MainForm form = Form.Shown())
+            {
+                form.Call("jingquexiajia_Click");
+                form.Get<TextBox>("textBox_HuoQu_BaoBeiLianJie").Text = OwnItem;
+                AddKeyword(form, "连衣裙");
+                AddKeyword(form, "手套");
+                form.Get<TextBox>("textBox_ChaXun_ChaXun").Text = "2";
+                form.Run("button1_Click_1", "bw_ChaXun");
+
+                // 51 items match 连衣裙 and the own item is the least popular: page 2, place 7.
+                Assert.Equal(new[] { "2页7位", "未搜索到当前排名" }, Column(form.Get<ListView>("listView_ChaXun"), 2));
+            }
+        }
+
+        [Fact]
+        public void DelistingSlotsAreCountedAndFreeTimesMatched()
+        {
+            using (MainForm form = Form.Shown())
+            {
+                form.Call("jingquexiajia_Click");
+                AddKeyword(form, "衬衫");
+                form.Get<TextBox>("textBox_ChaXun_ChaXun").Text = "1";
+                form.Call("button_ChaXun_Next_Click");
+                form.Run("button1_Click_3", "bw_XuanZe");
+
+                TabPage keywordTab = form.Get<TabControl>("tabControl_XuanZe").TabPages.Cast<TabPage>().Single();
+                Assert.Equal("衬衫", keywordTab.Text);
+                ListView competitors = keywordTab.Controls.OfType<ListView>().Single();
+                Assert.Equal(new[] { "白", "蓝", "格子" }, Column(competitors, 2).Select(t => t.Substring(3)));
+
+                // Tuesday 21:10 and 21:20 and Wednesday 09:15: rows hour * 4 + quarter, column = weekday.
+                ListView slots = form.Get<ListView>("listView_KaWei_Center");
+                Assert.Equal("1", slots.Items[84].SubItems[2].Text);
+                Assert.Equal("1", slots.Items[85].SubItems[2].Text);
+                Assert.Equal("1", slots.Items[37].SubItems[3].Text);
+
+                form.Call("button_XuanZe_Next_Click");
+                form.Call("button_SheZhi_Next_Click");
+                Assert.Equal("1", slots.Items[84].SubItems[8].Text);
+                Assert.Equal(" ", slots.Items[86].SubItems[2].Text);
+
+                form.Call("button_KaWei_Next_Click");
+                form.Get<CheckBox>("checkBox_PiPei_2").Checked = true;
+                form.Call("button_PiPei_pipei_Click");
+                string free = form.Get<RichTextBox>("richTextBox1_PiPei2").Text;
+                Assert.Contains("星期 2     21点 38 分", free);
+                Assert.Contains("星期 2     21点 53 分", free);
+                Assert.DoesNotContain("星期 2     21点 08 分", free);
+                Assert.DoesNotContain("星期 3", free);
+            }
+        }
+
+        [Fact]
+        public void ItemTrafficKeywordsAreFetchedForSevenDays()
+        {
+            using (MainForm form = Form.Shown())
+            {
+                form.Call("button3_Click");
+                form.Get<TextBox>("textBox_baobeiyinliu").Text = OwnItem;
+                form.Run("button_BaoBeiYiLiu_YiJian_Click", "bwyinliu");
+
+                ListView rows = form.Get<ListView>("listView_BaoBeiYinLiu_BaoBei");
+                Assert.Equal(Enumerable.Repeat("连衣裙", 7), Column(rows, 1));
+                Assert.Equal(14, rows.Items[0].SubItems.Count);
+            }
+        }
+
+        [Fact]
+        public void DiamondWordsAreTheTopFifthByPotentialOverDeals()
+        {
+            using (MainForm form = Form.Shown())
+            {
+                form.Call("button3_Click");
+                ListView words = form.Get<ListView>("listView_DianPuZuanShiCi");
+                foreach (var row in new[] { new[] { "风衣", "0.60" }, new[] { "毛衣", "0.60" }, new[] { "围巾", "0.80" }, new[] { "手套", "0.60" }, new[] { "衬衫", "0.90" } })
+                    words.Items.Add(new ListViewItem(new[] { row[0], row[1], "未获取", "未获取" }));
+                form.Run("button_ZuanShiCi_Click", "bw_ZuanShi");
+
+                // Lowest deal count on the sales-sorted first page; none found counts as 0 deals.
+                Assert.Equal(new[] { "5", "50", "0", "未获取到宝贝最低成交量", "1" }, Column(words, 2));
+                // 0.8/1 is above the second highest value (0.6/1), so only 围巾 is a diamond word.
+                Assert.Equal(new[] { "否", "否", "是", "否", "否" }, Column(words, 3));
+            }
+        }
+
+        [Fact]
+        public void MiningShowsSuggestionsPerCheckedWordAndForATypedWord()
+        {
+            using (MainForm form = Form.Shown())
+            {
+                form.Call("button3_Click");
+                ListView words = form.Get<ListView>("listView_DianPuZuanShiCi");
+                foreach (string word in new[] { "连衣裙", "风衣", "衬衫" })
+                    words.Items.Add(new ListViewItem(new[] { word, "0.5", "1", "是" }) { Checked = word != "风衣" });
+                form.Run("button_GoMining_Click", "bw_Mining");
+
+                TabControl tabs = form.Get<TabControl>("tabControl_Mining");
+                Assert.Same(form.Get<TabPage>("tabPage_Mining"), form.Get<TabControl>("tabControl").SelectedTab);
+                Assert.Equal(new[] { "连衣裙", "衬衫" }, tabs.TabPages.Cast<TabPage>().Select(t => t.Text));
+                Assert.Equal(new[] { "雪纺连衣裙" }, Column(tabs.TabPages[0].Controls.OfType<ListView>().Single(), 0));
+                Assert.Equal(new[] { "该关键词暂无推荐" }, Column(tabs.TabPages[1].Controls.OfType<ListView>().Single(), 0));
+
+                form.Get<TextBox>("textBox_Mining").Text = "雪纺";
+                form.Run("button_miningadd_Click", "bw_mineadd");
+                Assert.Equal("雪纺", tabs.TabPages[2].Text);
+                Assert.Equal(new[] { "雪纺连衣裙" }, Column(tabs.TabPages[2].Controls.OfType<ListView>().Single(), 0));
+            }
+        }
+    }
+}
