@@ -74,6 +74,7 @@ namespace Practice1
                 {
                 }
                 int count_a;
+                int[] throughTrain = new int[7], keywordViews = new int[7], itemCounts = new int[7];//直通车、关键词、宝贝的每日流量
                 HttpWebRequest myRequest = null;//建立连接
                 HttpWebResponse myResponse = null;//答应连接
                 string quanbu_url = null;//抓取Json数据转成字符串1
@@ -83,6 +84,7 @@ namespace Practice1
                 for (count_a = 0; count_a < 7; count_a++)
                 {
                     int countcount = count_a;
+                    this.Invoke(new MethodInvoker(new ShopTrafficDayState { form = this, count = count_a }.ShowProgress));
                     MethodInvoker method_a = null;
                     int laiyuan_count = 0;
                     this.Invoke(method_dianpu = delegate ()
@@ -385,6 +387,7 @@ namespace Practice1
                         }
                         dianpu_Jichu_count2++;
                     }
+                    throughTrain[count_a] = Int32.Parse(store_Num[18]);
                     int store_Num_all = 0;
                     //总和
                     int store_Num_all_count2;
@@ -479,6 +482,7 @@ namespace Practice1
                         return;
                     }
                 }
+                this.Invoke(new MethodInvoker(new ShopTrafficScoreState { owner = new ShopTrafficDayState { form = this }, ad = throughTrain[0], ad1 = throughTrain[1], ad2 = throughTrain[2] }.AddThroughTrainScore));
                 worker.ReportProgress(38);
                 //统计地区
                 ADOX.Catalog cat2 = new ADOX.Catalog();
@@ -812,6 +816,7 @@ namespace Practice1
                 for (count_AreaIP = 0; count_AreaIP < 7; count_AreaIP++)
                 {
                     int case_count_AreaIP = count_AreaIP;
+                    this.Invoke(new MethodInvoker(new KeywordTrafficDayState { form = this, count = count_AreaIP }.ShowProgress));
                     MethodInvoker method_m = null;
                     this.Invoke(method_l = delegate ()
                     {
@@ -939,7 +944,10 @@ namespace Practice1
                             comm_return_Keyword1Lian.ExecuteNonQuery();
                             cat2.Tables.Append(t3_return_Keyword_1);
                         }
-                        continue;
+                        else
+                        {
+                            continue;
+                        }
                     }
                     finally
                     {
@@ -999,6 +1007,7 @@ namespace Practice1
                         }
                         else
                         {
+                            keywordViews[count_AreaIP] = 0;
                             //取出链接信息
                             for (int return_Keyword1_Link_count = 1; return_Keyword1_Link_count < return_Keyword1_jiashu; return_Keyword1_Link_count++)
                             {
@@ -1006,6 +1015,7 @@ namespace Practice1
                                 SouSuoCiShL[Keyword_Count++] = ((object)return_Keyword1_token[return_Keyword1_Link_count]["keyword"]).ToString();
                                 SouSuoCiShL.Add(Keyword_Count2 = Keyword_Count2 + 1);
                                 SouSuoCiShL[Keyword_Count++] = ((object)return_Keyword1_token[return_Keyword1_Link_count]["pv_times"]).ToString();
+                                keywordViews[count_AreaIP] += Int32.Parse(return_Keyword1_token[return_Keyword1_Link_count]["pv_times"].ToString());
                                 SouSuoCiShL.Add(Keyword_Count2 = Keyword_Count2 + 1);
                                 SouSuoCiShL[Keyword_Count++] = ((object)return_Keyword1_token[return_Keyword1_Link_count]["total_page"]).ToString();
                                 SouSuoCiShL.Add(Keyword_Count2 = Keyword_Count2 + 1);
@@ -1109,6 +1119,7 @@ namespace Practice1
                     }
                 }
 
+                this.Invoke(new MethodInvoker(new KeywordTrafficScoreState { owner = new KeywordTrafficDayState { form = this }, h = keywordViews[0], h1 = keywordViews[1], h2 = keywordViews[2] }.AddItemClickScore));
                 worker.ReportProgress(85);
                 if (worker.CancellationPending)
                 {
@@ -1344,6 +1355,7 @@ namespace Practice1
                         JObject Goods_Flow_jo = (JObject)JsonConvert.DeserializeObject(strjson);
                         JToken Goods_Flow_token = Goods_Flow_jo["list"];
                         int Goods_Flow_count = Goods_Flow_token.Count();
+                        itemCounts[count_AreaIP] = Goods_Flow_count;
                         if (Goods_Flow_count == 0)
                         {
                             continue;
@@ -1378,6 +1390,7 @@ namespace Practice1
                         //逐个宝贝抓取流量来源
                         for (int Goods_j = 0; Goods_j < StoreNum2_1; Goods_j++)
                         {
+                            this.Invoke(new MethodInvoker(new ItemDetailProgressState { scoreState = new ShopSummaryScoreState { form = this }, dayState = new ShopSummaryDayState { count = count_AreaIP }, j = Goods_j }.ShowProgress));
                             if (Goods_j == 0)
                             {
                                 for (int chushihua_j = 0; chushihua_j < CounterNum_j; chushihua_j++)
@@ -1586,6 +1599,7 @@ namespace Practice1
                     }
                 }
 
+                this.Invoke(new MethodInvoker(new ShopSummaryScoreState { form = this, h = itemCounts[0], h1 = itemCounts[1], h2 = itemCounts[2] }.AddSummaryScore));
                 Goods_Details();
 
                 worker.ReportProgress(100);

@@ -2,7 +2,8 @@
 // ADODB COM libraries that the desktop program calls; none of them exists on Mono. The program's
 // Access database is kept in one SQLite file (through Mono.Data.Sqlite) at the path that the
 // connection string's Data Source names, and the program's Jet SQL is run as written after
-// rewriting the two forms SQLite lacks: "select top N ..." and "Delete * from".
+// rewriting the forms SQLite lacks: "select top N ...", "Delete * from" and a table name that
+// begins with a digit left unbracketed in "drop table".
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -51,6 +52,7 @@ namespace Practice1.Jet
 
         static readonly Regex Top = new Regex(@"^\s*select\s+top\s+(\d+)\s+(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
         static readonly Regex DeleteStar = new Regex(@"^\s*delete\s+\*\s+from\s", RegexOptions.IgnoreCase);
+        static readonly Regex DropTable = new Regex(@"^\s*drop\s+table\s+([^\s\[\]]+)\s*$", RegexOptions.IgnoreCase);
 
         /// <summary>Jet SQL as SQLite takes it.</summary>
         public static string ToSqlite(string sql)
@@ -58,6 +60,7 @@ namespace Practice1.Jet
             Match top = Top.Match(sql);
             if (top.Success)
                 sql = "select " + top.Groups[2].Value + " limit " + top.Groups[1].Value;
+            sql = DropTable.Replace(sql, "drop table [$1]");
             return DeleteStar.Replace(sql, "delete from ");
         }
 

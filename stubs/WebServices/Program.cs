@@ -35,6 +35,9 @@ namespace WebServices
 
     public class Shop
     {
+        public string shop;                                          // the own shop's seller nick
+        public Dictionary<string, int> sources = new Dictionary<string, int>();  // daily landing views per traffic source
+        public Dictionary<string, int> regions = new Dictionary<string, int>();  // daily views per province number
         public List<Item> items = new List<Item>();
         public List<Keyword> keywords = new List<Keyword>();
     }
@@ -87,6 +90,19 @@ namespace WebServices
                 return Suggestions(q["q"] ?? "");
             if (host == "api.linezing.com" && path == "/=/view/standard/search/itemkey")
                 return ItemKeywords(q["item"], DateTime.Parse(q["date"]));
+            if (host != "api.linezing.com" || q["days"] == null)
+                return null;
+            string[] days = q["days"].Split(new[] { ".." }, StringSplitOptions.None);
+            DateTime from = DateTime.Parse(days[0]), to = DateTime.Parse(days[1]);
+            switch (path)
+            {
+                case "/=/view/shopsrc/type/percent": return ShopSources(from);
+                case "/=/view/locflow/type/trend": return RegionTrend(q["province"], from, to);
+                case "/=/view/keyflow/type/percent": return KeywordFlow(from);
+                case "/=/view/itemflow/type/ntop": return TopItems(from, int.Parse(q["num"] ?? "15"));
+                case "/=/view/itemsrcflow/type/percent": return ItemSources(q["item"], from);
+                case "/=/view/itemsell/type/percent": return ItemSales(from, to);
+            }
             return null;
         }
 
@@ -155,6 +171,99 @@ namespace WebServices
             int day = (int)(date.Date - new DateTime(2000, 1, 1)).TotalDays;
             double factor = 0.6 + (((day * 37 + seed) % 81 + 81) % 81) / 100.0;
             return (int)Math.Round(value * factor);
+        }
+
+        static IEnumerable<Item> OwnItems()
+        {
+            return shop.items.Where(i => i.nick == shop.shop);
+        }
+
+        static int ItemViews(Item item, DateTime date)
+        {
+            return OnDate(item.popularity, date, item.id + "uv");
+        }
+
+        static string Array(IEnumerable<JObject> rows)
+        {
+            return new JArray(rows).ToString(Formatting.None);
+        }
+
+        /// <summary>The shop's landing views per source, in two groups (inside and outside the site).</summary>
+        static string ShopSources(DateTime date)
+        {
+            return Array(shop.sources.GroupBy(s => s.Key == "淘宝站外其他").Select(g => new JObject(
+                new JProperty("name", g.Key ? "站外" : "站内"),
+                new JProperty("children", new JArray(g.Select(s => new JObject(
+                    new JProperty("src_name", s.Key),
+                    new JProperty("landing_pv_times", OnDate(s.Value, date, s.Key)))))))));
+        }
+
+        /// <summary>One province's views and visitors for each day of the range, oldest first.</summary>
+        static string RegionTrend(string province, DateTime from, DateTime to)
+        {
+            int views;
+            var rows = new List<JObject>();
+            if (province != null && shop.regions.TryGetValue(province, out views))
+                for (DateTime day = from; day <= to; day = day.AddDays(1))
+                {
+                    int pv = OnDate(views, day, "region" + province);
+                    rows.Add(new JObject(new JProperty("day", day.ToString("yyyy-MM-dd")),
+                        new JProperty("pv_times", pv), new JProperty("uv_times", pv * 2 / 3)));
+                }
+            return Array(rows);
+        }
+
+        /// <summary>The shop's search keywords for a day, between a leading total row and a trailing remainder row.</summary>
+        static string KeywordFlow(DateTime date)
+        {
+            var rows = shop.keywords.Select(k =>
+            {
+                int pv = Math.Max(1, OnDate(k.click, date, k.query + "pv"));
+                return new JObject(new JProperty("keyword", k.query), new JProperty("pv_times", pv),
+                    new JProperty("total_page", pv + OnDate(k.click, date, k.query + "page")),
+                    new JProperty("ss_times", pv), new JProperty("ss2_times", Math.Min(pv, OnDate(k.deals, date, k.query + "deals"))));
+            }).ToList();
+            Func<string, JObject> sum = name => new JObject(new JProperty("keyword", name),
+                new[] { "pv_times", "total_page", "ss_times", "ss2_times" }.Select(f => new JProperty(f, rows.Sum(r => (int)r[f]))));
+            rows.Insert(0, sum("全部"));
+            rows.Add(new JObject(new JProperty("keyword", "其他"), new JProperty("pv_times", 0), new JProperty("total_page", 0), new JProperty("ss_times", 1), new JProperty("ss2_times", 0)));
+            return Array(rows);
+        }
+
+        /// <summary>The own shop's most visited items of a day.</summary>
+        static string TopItems(DateTime date, int count)
+        {
+            return Array(OwnItems().OrderByDescending(i => ItemViews(i, date)).Take(count).Select(i => new JObject(
+                new JProperty("url_index", i.id), new JProperty("title", i.title), new JProperty("uv", ItemViews(i, date)))));
+        }
+
+        /// <summary>One item's landing views per source: the shop's figures in the item's share of views, then a total row.</summary>
+        static string ItemSources(string id, DateTime date)
+        {
+            Item item = Find(id);
+            var rows = new List<JObject>();
+            if (item != null && item.nick == shop.shop)
+            {
+                double share = (double)item.popularity / Math.Max(1, OwnItems().Sum(i => i.popularity));
+                rows.AddRange(shop.sources.Select(s => new JObject(new JProperty("name", s.Key),
+                    new JProperty("landing_pv_times", OnDate((int)(s.Value * share), date, s.Key + id)))));
+                rows.Add(new JObject(new JProperty("name", "合计"), new JProperty("landing_pv_times", rows.Sum(r => (int)r["landing_pv_times"]))));
+            }
+            return Array(rows);
+        }
+
+        /// <summary>The own items' views and conversion over a range of days, most viewed first.</summary>
+        static string ItemSales(DateTime from, DateTime to)
+        {
+            var rows = OwnItems().Select(i =>
+            {
+                int views = 0;
+                for (DateTime day = from; day <= to; day = day.AddDays(1))
+                    views += ItemViews(i, day);
+                return new JObject(new JProperty("aucid", i.id), new JProperty("ipv", views),
+                    new JProperty("roc", Math.Round(views == 0 ? 0 : 100.0 * i.deals / views, 2) + "%"), new JProperty("aucname", i.title));
+            }).OrderByDescending(r => (int)r["ipv"]);
+            return new JObject(new JProperty("list", new JArray(rows))).ToString(Formatting.None);
         }
 
         static string ItemKeywords(string id, DateTime date)

@@ -38,6 +38,30 @@ namespace Practice1.Tests
                 Pump();
         }
 
+        /// <summary>Closes each message box the form opens while pumping, and keeps its text.</summary>
+        public static System.Collections.Generic.List<string> AnswerMessageBoxes(this MainForm form)
+        {
+            var seen = new System.Collections.Generic.List<string>();
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (System.Windows.Forms.Form open in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => !(f is MainForm)).ToList())
+                {
+                    seen.Add(string.Join(" ", open.Controls.Cast<Control>().Select(c => c.Text).Concat(new[] { MessageText(open) })));
+                    open.Close();
+                }
+            };
+            timer.Start();
+            form.Disposed += delegate { timer.Dispose(); };
+            return seen;
+        }
+
+        static string MessageText(System.Windows.Forms.Form box)
+        {
+            FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            return text == null ? "" : (string)text.GetValue(box);
+        }
+
         public static void Pump()
         {
             Application.DoEvents();

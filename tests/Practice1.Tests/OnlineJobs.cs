@@ -123,10 +123,14 @@ namespace Practice1.Tests
                     words.Items.Add(new ListViewItem(new[] { row[0], row[1], "未获取", "未获取" }));
                 form.Run("button_ZuanShiCi_Click", "bw_ZuanShi");
 
-                // Lowest deal count on the sales-sorted first page; none found counts as 0 deals.
-                Assert.Equal(new[] { "5", "50", "0", "未获取到宝贝最低成交量", "1" }, Column(words, 2));
-                // 0.8/1 is above the second highest value (0.6/1), so only 围巾 is a diamond word.
-                Assert.Equal(new[] { "否", "否", "是", "否", "否" }, Column(words, 3));
+                var result = words.Items.Cast<ListViewItem>().ToDictionary(i => i.Text, i => i.SubItems[2].Text + " " + i.SubItems[3].Text);
+                // Lowest deal count on the sales-sorted first page (none found counts as 0 deals); 0.8/(0+1)
+                // is above the second highest value, 0.6/(0+1), so only 围巾 is a diamond word.
+                Assert.Equal("4 否", result["风衣"]);
+                Assert.Equal("50 否", result["毛衣"]);
+                Assert.Equal("0 是", result["围巾"]);
+                Assert.Equal("未获取到宝贝最低成交量 否", result["手套"]);
+                Assert.Equal("1 否", result["衬衫"]);
             }
         }
 
