@@ -9,7 +9,7 @@ fcgi=${FCGI_PORT:-9001}
 state="$here/run"
 dotnet build "$root/Practice1.Web.csproj" -nologo -v q
 [ -f "$root/App_Data/Database1.db" ] || sqlite3 "$root/App_Data/Database1.db" < "$root/App_Data/Database1.sql"
-mkdir -p "$root/images" "$state/tmp"
+mkdir -p "$root/images" "$root/Content/Images" "$state/tmp"
 cat > "$state/nginx.conf" <<CONF
 worker_processes 1;
 pid $state/nginx.pid;

@@ -26,7 +26,7 @@ namespace Practice1.Controllers
             {
                 var f = Request.Files[a];
                 var fileName = Path.GetFileName(f.FileName);
-                f.SaveAs(Server.MapPath("~\\images\\" + fileName));
+                f.SaveAs(Server.MapPath("~/images/" + fileName));
                 dr.DPicture = fileName;
 
             }
@@ -36,7 +36,7 @@ namespace Practice1.Controllers
         }
         public ActionResult Save()
         {
-            for (int a = 1; a < Request.Files.Count; a++)
+            for (int a = 0; a < Request.Files.Count; a++)
             {
                 int ID = (int)Session["UId"];
                 var f = Request.Files[a];

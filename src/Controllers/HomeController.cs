@@ -129,6 +129,7 @@ namespace Practice1.Controllers
                 ViewBag.Error = "Admin Name or Password Invalid";
                 return View("AdminLogIn");
             }
+            ViewBag.Error = "Admin Name or Password Invalid";
             return View("AdminLogIn");
         }
 
@@ -143,7 +144,7 @@ namespace Practice1.Controllers
             {
                 HttpPostedFileBase img = Request.Files[i];
                 string fileName = Path.GetFileName(img.FileName);
-                string imagesDir = Path.GetFullPath(Server.MapPath("~\\images\\"));
+                string imagesDir = Path.GetFullPath(Server.MapPath("~/images/"));
                 string target = Path.GetFullPath(Path.Combine(imagesDir, fileName));
                 if (!target.StartsWith(imagesDir, StringComparison.OrdinalIgnoreCase))
                 {
@@ -205,6 +206,7 @@ namespace Practice1.Controllers
                 ViewBag.Error = "Invalid User Name or password";
                 return View("UserLogIn");
             }
+            ViewBag.Error = "Invalid User Name or password";
             return View("UserLogIn");
         }
 

@@ -25,7 +25,7 @@ namespace Practice1.Controllers
             {
                 var f = Request.Files[a];
                 var fileName = Path.GetFileName(f.FileName);
-                f.SaveAs(Server.MapPath("~\\images\\" + fileName));
+                f.SaveAs(Server.MapPath("~/images/" + fileName));
                 hos.HPicture = fileName;
 
             }
@@ -33,7 +33,7 @@ namespace Practice1.Controllers
             {
                 var f = Request.Files[a];
                 var fileName = Path.GetFileName(f.FileName);
-                f.SaveAs(Server.MapPath("~\\images\\" + fileName));
+                f.SaveAs(Server.MapPath("~/images/" + fileName));
                 hos.SPicture = fileName;
 
             }
@@ -41,7 +41,7 @@ namespace Practice1.Controllers
             {
                 var f = Request.Files[a];
                 var fileName = Path.GetFileName(f.FileName);
-                f.SaveAs(Server.MapPath("~\\images\\" + fileName));
+                f.SaveAs(Server.MapPath("~/images/" + fileName));
                 hos.IPicture = fileName;
 
             }
@@ -51,7 +51,7 @@ namespace Practice1.Controllers
         }
         public ActionResult Save()
         {
-            for (int a = 1; a < Request.Files.Count; a++)
+            for (int a = 0; a < Request.Files.Count; a++)
             {
                 int ID = (int)Session["UId"];
                 var f = Request.Files[a];

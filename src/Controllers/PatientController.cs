@@ -41,7 +41,7 @@ namespace Practice1.Controllers
             {
                 var file = Request.Files[i];
                 var fileName = Path.GetFileName(file.FileName);
-                file.SaveAs(Server.MapPath("~\\images\\" + fileName));
+                file.SaveAs(Server.MapPath("~/images/" + fileName));
                 ur.PPicture = fileName;
             }
            

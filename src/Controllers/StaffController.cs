@@ -48,12 +48,12 @@ namespace Practice1.Controllers
 
         public ActionResult Save()
         {
-            for (int i = 1; i < Request.Files.Count; i++)
+            for (int i = 0; i < Request.Files.Count; i++)
             {
                 int UID = (int)Session["UId"];
                 var file = Request.Files[i];
                 var fileName = Path.GetFileName(file.FileName);
-                file.SaveAs(Server.MapPath("~/Content/Images"+fileName));
+                file.SaveAs(Server.MapPath("~/Content/Images/" + fileName));
                 User doctor = db.Users.FirstOrDefault(us => us.Id == UID);
                 doctor.UPicture = fileName;
                 db.SaveChanges();

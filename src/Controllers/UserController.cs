@@ -31,7 +31,7 @@ namespace Practice1.Controllers
                         continue;
                     }
 
-                    file.SaveAs(Server.MapPath("~\\images\\" + fileName));
+                    file.SaveAs(Server.MapPath("~/images/" + fileName));
                 ur.UPicture = fileName;
             }
             de.Users.Add(ur);

@@ -1,5 +1,4 @@
 using System;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace Practice1.Tests
@@ -21,13 +20,8 @@ namespace Practice1.Tests
         {
             string text = "message " + Guid.NewGuid();
             web.Post("/Home/AddSMS", "message1=" + Uri.EscapeDataString(text));
-            using (var connection = new SqliteConnection("Data Source=" + WebHost.Database))
-            {
-                connection.Open();
-                var command = new SqliteCommand("select count(*) from Messages where message1 = @text", connection);
-                command.Parameters.AddWithValue("@text", text);
-                Assert.Equal(1L, command.ExecuteScalar());
-            }
+            Assert.Equal(1L, WebHost.Scalar("select count(*) from Messages where message1 = ?", text));
+            Assert.Contains("<li>" + text + "</li>", web.Get("/Admin/Message"));
         }
     }
 }

@@ -33,18 +33,71 @@ namespace Practice1.Tests
                 process.WaitForExit();
         }
 
-        public string Get(string path)
+        readonly CookieContainer cookies = new CookieContainer();
+
+        /// <summary>The page a request ends on after redirects, and its address.</summary>
+        public string Send(string path, string form, string file, out string address)
         {
-            using (var client = new WebClient { Encoding = Encoding.UTF8, Proxy = null })
-                return client.DownloadString("http://127.0.0.1:" + Port + path);
+            var request = (HttpWebRequest)WebRequest.Create("http://127.0.0.1:" + Port + path);
+            request.Proxy = null;
+            request.CookieContainer = cookies;
+            if (form != null || file != null)
+            {
+                request.Method = "POST";
+                byte[] body;
+                if (file == null)
+                {
+                    request.ContentType = "application/x-www-form-urlencoded";
+                    body = Encoding.UTF8.GetBytes(form);
+                }
+                else
+                {
+                    // Multipart: the form's fields, then a small picture under the file input named by 'file'.
+                    string boundary = "----practice1" + Guid.NewGuid().ToString("N");
+                    request.ContentType = "multipart/form-data; boundary=" + boundary;
+                    var text = new StringBuilder();
+                    foreach (string pair in (form ?? "").Split(new[] { '&' }, StringSplitOptions.RemoveEmptyEntries))
+                    {
+                        string[] kv = pair.Split('=');
+                        text.Append("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + kv[0] + "\"\r\n\r\n" + Uri.UnescapeDataString(kv[1]) + "\r\n");
+                    }
+                    string[] input = file.Split(':');
+                    text.Append("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + input[0] + "\"; filename=\"" + input[1] + "\"\r\nContent-Type: image/png\r\n\r\npicture of " + input[1] + "\r\n--" + boundary + "--\r\n");
+                    body = Encoding.UTF8.GetBytes(text.ToString());
+                }
+                using (Stream stream = request.GetRequestStream())
+                    stream.Write(body, 0, body.Length);
+            }
+            using (var response = (HttpWebResponse)request.GetResponse())
+            using (var reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
+            {
+                address = response.ResponseUri.AbsolutePath;
+                return reader.ReadToEnd();
+            }
         }
 
-        public string Post(string path, string form)
+        public string Get(string path)
         {
-            using (var client = new WebClient { Encoding = Encoding.UTF8, Proxy = null })
+            string address;
+            return Send(path, null, null, out address);
+        }
+
+        public string Post(string path, string form, string file = null)
+        {
+            string address;
+            return Send(path, form, file, out address);
+        }
+
+        /// <summary>The first column of the first row a query on the application's database gives.</summary>
+        public static object Scalar(string sql, params object[] values)
+        {
+            using (var connection = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + Database))
             {
-                client.Headers[HttpRequestHeader.ContentType] = "application/x-www-form-urlencoded";
-                return client.UploadString("http://127.0.0.1:" + Port + path, form);
+                connection.Open();
+                var command = new Mono.Data.Sqlite.SqliteCommand(sql, connection);
+                foreach (object value in values)
+                    command.Parameters.Add(new Mono.Data.Sqlite.SqliteParameter { Value = value });
+                return command.ExecuteScalar();
             }
         }
     }
