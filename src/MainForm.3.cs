@@ -185,6 +185,7 @@ namespace Practice1
             }else{
                 listView_BaoBeiYinLiu_BaoBei.Items.Clear();
                 button_BaoBeiYiLiu_YiJian.Enabled = false;
+                button7.Enabled = true;
                 if(!this.bwyinliu.IsBusy)
                 {
                     this.bwyinliu.RunWorkerAsync();

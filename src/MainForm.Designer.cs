@@ -179,6 +179,7 @@ namespace Practice1
                     this.Invoke((MethodInvoker)delegate
                     {
                         KeyWord = listView_XuanZe.CheckedItems[aa].SubItems[1].Text;
+                        label_XuanZe_GuanJianCi.Text = KeyWord;
                     });
 
                     pg = 0;
