@@ -74,7 +74,7 @@ namespace Practice1
                 {
                 }
                 int count_a;
-                int[] throughTrain = new int[7], keywordViews = new int[7], itemCounts = new int[7];//直通车、关键词、宝贝的每日流量
+                int[] throughTrain = new int[7], keywordViews = new int[3], itemCounts = new int[3];//直通车、关键词、宝贝的每日流量
                 HttpWebRequest myRequest = null;//建立连接
                 HttpWebResponse myResponse = null;//答应连接
                 string quanbu_url = null;//抓取Json数据转成字符串1
@@ -1007,7 +1007,6 @@ namespace Practice1
                         }
                         else
                         {
-                            keywordViews[count_AreaIP] = 0;
                             //取出链接信息
                             for (int return_Keyword1_Link_count = 1; return_Keyword1_Link_count < return_Keyword1_jiashu; return_Keyword1_Link_count++)
                             {
@@ -1015,7 +1014,6 @@ namespace Practice1
                                 SouSuoCiShL[Keyword_Count++] = ((object)return_Keyword1_token[return_Keyword1_Link_count]["keyword"]).ToString();
                                 SouSuoCiShL.Add(Keyword_Count2 = Keyword_Count2 + 1);
                                 SouSuoCiShL[Keyword_Count++] = ((object)return_Keyword1_token[return_Keyword1_Link_count]["pv_times"]).ToString();
-                                keywordViews[count_AreaIP] += Int32.Parse(return_Keyword1_token[return_Keyword1_Link_count]["pv_times"].ToString());
                                 SouSuoCiShL.Add(Keyword_Count2 = Keyword_Count2 + 1);
                                 SouSuoCiShL[Keyword_Count++] = ((object)return_Keyword1_token[return_Keyword1_Link_count]["total_page"]).ToString();
                                 SouSuoCiShL.Add(Keyword_Count2 = Keyword_Count2 + 1);
@@ -1119,6 +1117,11 @@ namespace Practice1
                     }
                 }
 
+                for (int day = 0; day < 3; day++)
+                {//已存的关键词浏览量，包括先前诊断已存的日子
+                    string d = System.DateTime.Now.AddDays(-day).ToString("yyyy_MM_dd");
+                    keywordViews[day] = StoredTotal("select sum([Landing_Page_Views" + d + "]) from [" + d + "Keyword_Flow_Changes]");
+                }
                 this.Invoke(new MethodInvoker(new KeywordTrafficScoreState { owner = new KeywordTrafficDayState { form = this }, h = keywordViews[0], h1 = keywordViews[1], h2 = keywordViews[2] }.AddItemClickScore));
                 worker.ReportProgress(85);
                 if (worker.CancellationPending)
@@ -1355,7 +1358,6 @@ namespace Practice1
                         JObject Goods_Flow_jo = (JObject)JsonConvert.DeserializeObject(strjson);
                         JToken Goods_Flow_token = Goods_Flow_jo["list"];
                         int Goods_Flow_count = Goods_Flow_token.Count();
-                        itemCounts[count_AreaIP] = Goods_Flow_count;
                         if (Goods_Flow_count == 0)
                         {
                             continue;
@@ -1599,6 +1601,11 @@ namespace Practice1
                     }
                 }
 
+                for (int day = 0; day < 3; day++)
+                {//已存的宝贝数
+                    string d = System.DateTime.Now.AddDays(-day).ToString("yyyy_MM_dd");
+                    itemCounts[day] = StoredTotal("select count(*) from [" + d + "Goods_Flow_Changes]");
+                }
                 this.Invoke(new MethodInvoker(new ShopSummaryScoreState { form = this, h = itemCounts[0], h1 = itemCounts[1], h2 = itemCounts[2] }.AddSummaryScore));
                 Goods_Details();
 
@@ -1607,6 +1614,31 @@ namespace Practice1
 
             }
             #endregion
+        }
+
+        /// <summary>
+        /// 数据库中某天的合计值，没有该天的表时为0
+        /// </summary>
+        private static int StoredTotal(string sql)
+        {
+            OleDbConnection conn = new OleDbConnection();
+            conn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=data\\jn_data.mdb";
+            try
+            {
+                conn.Open();
+                OleDbDataReader reader = new OleDbCommand(sql, conn).ExecuteReader(CommandBehavior.CloseConnection);
+                int total = reader.Read() && !(reader[0] is DBNull) ? Convert.ToInt32(reader[0]) : 0;
+                reader.Close();
+                return total;
+            }
+            catch
+            {
+                return 0;
+            }
+            finally
+            {
+                if (conn.State == ConnectionState.Open) conn.Close();
+            }
         }
     }
 }

@@ -80,6 +80,7 @@ namespace Practice1.Tests
                 string today = DateTime.Now.ToString("yyyy_MM_dd");
                 form.Run("button8_Click_1", "bw_QuanMianZhenDuan");
                 Assert.Equal(2, messages.Count(m => m.Contains("完成")));
+                Assert.Equal("80", form.Get<Label>("score").Text);
                 Assert.Equal(3, Count("select count(*) from [" + today + "Keyword_Flow_Changes]"));
                 Assert.Equal(1, Count("select count(*) from [" + today + "Shop_Flow_Changes]"));
                 Assert.Equal(2, Count("select count(*) from [" + today + "Goods_Details]"));
