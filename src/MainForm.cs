@@ -846,7 +846,7 @@ namespace Practice1
         private string day, yesterday, day1, yesterday1;//流量变化的两天：表名用和显示用
         private int[] page5 = new int[24];//高峰时段，每小时一项
         private int[] page6 = new int[7];//匹配的星期，每天一项
-        private ListView lv1 = new ListView();//挖词结果列表
+        private ListView lv1;//挖词结果列表
         private ListView listview;//卡位结果列表
         private TabPage tabpage;
         private string session;//量子统计登录值

@@ -271,8 +271,11 @@ namespace WebServices
             Item item = Find(id);
             var list = new JArray();
             if (item != null)
-                foreach (Keyword k in shop.keywords.Where(k => Search(k.query, "renqi-desc").Contains(item)))
+                foreach (Keyword k in shop.keywords)
                 {
+                    int rank = Search(k.query, "renqi-desc").IndexOf(item) + 1;
+                    if (rank == 0)
+                        continue;
                     int impression = OnDate(k.impression, date, k.query + id);
                     int click = Math.Min(impression, OnDate(k.click, date, k.query + id + "click"));
                     int uv = Math.Max(1, click * 9 / 10);
@@ -280,7 +283,7 @@ namespace WebServices
                     int winners = Math.Min(uv, OnDate(k.deals, date, k.query + id + "deals"));
                     list.Add(new JObject(
                         new JProperty("query", k.query),
-                        new JProperty("avg_search_rank", Search(k.query, "renqi-desc").IndexOf(item) + 1),
+                        new JProperty("avg_search_rank", rank),
                         new JProperty("impression", impression),
                         new JProperty("click", click),
                         new JProperty("click_rate", Math.Round(impression == 0 ? 0 : 100.0 * click / impression, 2) + "%"),
