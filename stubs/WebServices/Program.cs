@@ -237,7 +237,7 @@ namespace WebServices
                 new JProperty("url_index", i.id), new JProperty("title", i.title), new JProperty("uv", ItemViews(i, date)))));
         }
 
-        /// <summary>One item's landing views per source: the shop's figures in the item's share of views, then a total row.</summary>
+        /// <summary>One item's landing views per on-site source: the shop's figures in the item's share of views, then a total row.</summary>
         static string ItemSources(string id, DateTime date)
         {
             Item item = Find(id);
@@ -245,7 +245,7 @@ namespace WebServices
             if (item != null && item.nick == shop.shop)
             {
                 double share = (double)item.popularity / Math.Max(1, OwnItems().Sum(i => i.popularity));
-                rows.AddRange(shop.sources.Select(s => new JObject(new JProperty("name", s.Key),
+                rows.AddRange(shop.sources.Where(s => s.Key != "淘宝站外其他").Select(s => new JObject(new JProperty("name", s.Key),
                     new JProperty("landing_pv_times", OnDate((int)(s.Value * share), date, s.Key + id)))));
                 rows.Add(new JObject(new JProperty("name", "合计"), new JProperty("landing_pv_times", rows.Sum(r => (int)r["landing_pv_times"]))));
             }
