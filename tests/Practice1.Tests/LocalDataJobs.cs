@@ -103,6 +103,9 @@ namespace Practice1.Tests
                 Assert.Equal(new[] { "连衣裙", "雪纺连衣裙", "衬衫" }, Texts(form.Get<ListView>("listView_BianHua_GuanJianCi2")));
                 Assert.Equal(new[] { "风衣 测试款", "连衣裙 测试款" }.OrderBy(t => t), Texts(form.Get<ListView>("listView_BianHua_BaoBei")).OrderBy(t => t));
                 Assert.Contains("淘宝搜索变化", Texts(form.Get<ListView>("listView_BianHua_Dianpu")));
+                string day = DateTime.Now.AddDays(-1).ToString("yyyy_MM_dd"), earlier = DateTime.Now.AddDays(-2).ToString("yyyy_MM_dd");
+                Assert.Equal((Count("select Baby_Collection" + day + " from [" + day + "Shop_Flow_Changes]") - Count("select Baby_Collection" + earlier + " from [" + earlier + "Shop_Flow_Changes]")).ToString(),
+                    form.Get<ListView>("listView_BianHua_Dianpu").Items.Cast<ListViewItem>().Single(i => i.Text == "宝贝收藏变化").SubItems[1].Text);
                 Assert.StartsWith(DateTime.Now.AddDays(-1).ToString("yyyy年MM月dd日") + "相对于", form.Get<Label>("label_BianHua").Text);
                 Assert.DoesNotContain(messages, m => m.Contains("请先使用全面诊断功能"));
 
