@@ -36,7 +36,8 @@ namespace Practice1.Tests
             Assert.Equal("picture of h" + unique + ".png", web.Get("/Content/Images/h" + unique + ".png"));
             web.Post("/Staff/Save", "", "picture:s" + unique + ".png");
             Assert.Equal("s" + unique + ".png", WebHost.Scalar("select UPicture from Users where name = ?", user));
-            Assert.Equal("picture of s" + unique + ".png", web.Get("/Content/Images/s" + unique + ".png"));
+            string picture = System.Text.RegularExpressions.Regex.Match(web.Post("/Home/UserCheckLogin", "username=" + user + "&password=pw"), "<img src=\"([^\"]+)\"").Groups[1].Value;
+            Assert.Equal("picture of s" + unique + ".png", web.Get(picture));
         }
 
         [Fact]
@@ -62,6 +63,11 @@ namespace Practice1.Tests
             Assert.Contains("<td>" + doctor + "</td>", web.Post("/Home/SearchBest", "dr=Doctor&name=" + doctor + "&Specialist=Spec" + unique + "&search=Multan"));
             Assert.DoesNotContain("<td>" + doctor + "</td>", web.Post("/Home/SearchBest", "dr=Doctor&name=" + doctor + "&Specialist=&search=Lahore"));
             Assert.Contains("<td>" + hospital + "</td>", web.Post("/Home/SearchBest", "dr=Hospital&name=" + hospital + "&Specialist=&search=Gulberg"));
+            // Empty fields match every row and letter case is ignored, as on the database the queries were written for.
+            Assert.Contains("<td>" + doctor + "</td>", web.Post("/Home/SearchBest", "dr=Doctor&name=" + doctor + "&Specialist=&search="));
+            Assert.Contains("<td>" + hospital + "</td>", web.Post("/Home/SearchBest", "dr=Hospital&name=&Specialist=&search=Lahore"));
+            Assert.Contains("<td>" + doctor + "</td>", web.Post("/Home/SearchBest", "dr=Doctor&name=" + doctor.ToLowerInvariant() + "&Specialist=spec" + unique + "&search=multan"));
+            Assert.DoesNotContain("<td>", web.Post("/Home/SearchBest", "dr=Hospital&name=Nowhere" + unique + "&Specialist=&search="));
             Assert.Contains("<td>" + doctor + "</td>", web.Get("/Home/SearchABC?str=Doc" + unique.Substring(0, 4)));
             Assert.Contains("<td>" + hospital + "</td>", web.Get("/Home/Hospital"));
 
