@@ -5,6 +5,7 @@ using System.Web.Mvc;
 
 namespace Practice1.Controllers
 {
+    [Authorize]
     public class AdminController : Controller
     {
         // GET: Admin

@@ -4,6 +4,7 @@ using System.Web.Mvc;
 
 namespace Practice1.Controllers
 {
+    [Authorize]
     public class AdminHomeController : Controller
     {
         // GET: AdminHome

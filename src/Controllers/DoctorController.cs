@@ -8,10 +8,12 @@ using Practice1.Models;
 
 namespace Practice1.Controllers
 {
+    [Authorize]
     public class DoctorController : Controller
     {
         // GET: Doctor
         Database1Entities10 de = new Database1Entities10();
+        [AllowAnonymous]
         public ActionResult Index()
         {
             return View();
@@ -25,7 +27,8 @@ namespace Practice1.Controllers
             for (int a = 0; a < Request.Files.Count; a++)
             {
                 var f = Request.Files[a];
-                var fileName = Path.GetFileName(f.FileName);
+                if (!MimeMapping.GetMimeMapping(f.FileName).StartsWith("image/", StringComparison.OrdinalIgnoreCase)) continue;
+                var fileName = Guid.NewGuid().ToString("N") + Path.GetExtension(f.FileName);
                 f.SaveAs(Server.MapPath("~/images/" + fileName));
                 dr.DPicture = fileName;
 
@@ -34,13 +37,16 @@ namespace Practice1.Controllers
             de.SaveChanges();
             return RedirectToAction("ViewDoctor");
         }
+        [AllowAnonymous]
         public ActionResult Save()
         {
+            if (Session["UId"] == null) return RedirectToAction("UserLogIn", "Home");
             for (int a = 0; a < Request.Files.Count; a++)
             {
                 int ID = (int)Session["UId"];
                 var f = Request.Files[a];
-                var fileName = Path.GetFileName(f.FileName);
+                if (!MimeMapping.GetMimeMapping(f.FileName).StartsWith("image/", StringComparison.OrdinalIgnoreCase)) continue;
+                var fileName = Guid.NewGuid().ToString("N") + Path.GetExtension(f.FileName);
                 f.SaveAs(Server.MapPath("~/images/" + fileName));
                 User u = de.Users.FirstOrDefault(us => us.Id == ID);
                 u.UPicture = fileName;
@@ -58,7 +64,8 @@ namespace Practice1.Controllers
         }
         public ActionResult DeleteDoctor(Doctor dr)
         {
-            Doctor d = de.Doctors.First(x => x.Id == dr.Id);
+            Doctor d = de.Doctors.FirstOrDefault(x => x.Id == dr.Id);
+            if (d == null) { ViewBag.Error = "ID NOT EXIT"; return View("Delete"); }
             de.Doctors.Remove(d);
             de.SaveChanges();
             ViewBag.isDoctor = "asd";
@@ -94,6 +101,8 @@ namespace Practice1.Controllers
              {
                 ViewBag.isDoctor = null;
                 ViewBag.isUpdated = null;
+                ViewBag.Error = "ID NOT EXIT";
+                return View("Update");
              }
 
             return RedirectToAction("Update");
@@ -145,6 +154,11 @@ namespace Practice1.Controllers
         {
             ViewBag.Doctors = de.Doctors;
             return View();
+        }
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) de.Dispose();
+            base.Dispose(disposing);
         }
     }
 }

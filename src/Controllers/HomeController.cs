@@ -7,6 +7,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Web;
 using System.Web.Mvc;
+using System.Web.Security;
 
 namespace Practice1.Controllers
 {
@@ -118,7 +119,7 @@ namespace Practice1.Controllers
                 if (ur.name.Equals(uname) && ur.password.Equals(pass))
                 {
 
-                    
+                    FormsAuthentication.SetAuthCookie(ur.name, false);
                     ViewBag.Error = null;
 
                     return RedirectToAction("Index", "AdminHome");
@@ -143,7 +144,8 @@ namespace Practice1.Controllers
             for (int i = 0; i < Request.Files.Count; i++)
             {
                 HttpPostedFileBase img = Request.Files[i];
-                string fileName = Path.GetFileName(img.FileName);
+                if (!MimeMapping.GetMimeMapping(img.FileName).StartsWith("image/", StringComparison.OrdinalIgnoreCase)) continue;
+                string fileName = Guid.NewGuid().ToString("N") + Path.GetExtension(img.FileName);
                 string imagesDir = Path.GetFullPath(Server.MapPath("~/images/"));
                 string target = Path.GetFullPath(Path.Combine(imagesDir, fileName));
                 if (!target.StartsWith(imagesDir, StringComparison.OrdinalIgnoreCase))
@@ -163,7 +165,7 @@ namespace Practice1.Controllers
         {
             string Username = Request["Username"];
             Database1Entities10 ad = new Database1Entities10();
-            var chk1 = ad.Users.SingleOrDefault(x => x.name == Username);
+            var chk1 = ad.Users.FirstOrDefault(x => x.name == Username);
             if (chk1 == null)
             {
                 return Json(false, JsonRequestBehavior.AllowGet);
@@ -226,7 +228,7 @@ namespace Practice1.Controllers
             string Specialist = Request["Specialist"];
             string search = Request["search"];
 
-            if (dr.Equals("Doctor"))
+            if ("Doctor".Equals(dr))
             {
                 var list = ad.Doctors.Where(x => x.name.Contains(name) &&
                 x.specialization.Contains(Specialist) &&
@@ -263,6 +265,10 @@ namespace Practice1.Controllers
             
            
         }
-
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) ue.Dispose();
+            base.Dispose(disposing);
+        }
     }
 }

@@ -8,9 +8,11 @@ using Practice1.Models;
 
 namespace Practice1.Controllers
 {
+    [Authorize]
     public class HospitalController : Controller
     {
         Database1Entities10 de = new Database1Entities10();
+        [AllowAnonymous]
         public ActionResult Index()
         {
             return View();
@@ -21,26 +23,29 @@ namespace Practice1.Controllers
         }
        public ActionResult AddHospital(Hospital hos)
         {
-            for (int a = 0; a < Request.Files.Count; a++)
+            for (int a = 0; a < Request.Files.Count && a < 1; a++)
             {
                 var f = Request.Files[a];
-                var fileName = Path.GetFileName(f.FileName);
+                if (!MimeMapping.GetMimeMapping(f.FileName).StartsWith("image/", StringComparison.OrdinalIgnoreCase)) continue;
+                var fileName = Guid.NewGuid().ToString("N") + Path.GetExtension(f.FileName);
                 f.SaveAs(Server.MapPath("~/images/" + fileName));
                 hos.HPicture = fileName;
 
             }
-            for (int a = 0; a < Request.Files.Count; a++)
+            for (int a = 1; a < Request.Files.Count && a < 2; a++)
             {
                 var f = Request.Files[a];
-                var fileName = Path.GetFileName(f.FileName);
+                if (!MimeMapping.GetMimeMapping(f.FileName).StartsWith("image/", StringComparison.OrdinalIgnoreCase)) continue;
+                var fileName = Guid.NewGuid().ToString("N") + Path.GetExtension(f.FileName);
                 f.SaveAs(Server.MapPath("~/images/" + fileName));
                 hos.SPicture = fileName;
 
             }
-            for (int a = 0; a < Request.Files.Count; a++)
+            for (int a = 2; a < Request.Files.Count && a < 3; a++)
             {
                 var f = Request.Files[a];
-                var fileName = Path.GetFileName(f.FileName);
+                if (!MimeMapping.GetMimeMapping(f.FileName).StartsWith("image/", StringComparison.OrdinalIgnoreCase)) continue;
+                var fileName = Guid.NewGuid().ToString("N") + Path.GetExtension(f.FileName);
                 f.SaveAs(Server.MapPath("~/images/" + fileName));
                 hos.IPicture = fileName;
 
@@ -49,13 +54,16 @@ namespace Practice1.Controllers
             de.SaveChanges();
             return RedirectToAction("ViewHospital");
         }
+        [AllowAnonymous]
         public ActionResult Save()
         {
+            if (Session["UId"] == null) return RedirectToAction("UserLogIn", "Home");
             for (int a = 0; a < Request.Files.Count; a++)
             {
                 int ID = (int)Session["UId"];
                 var f = Request.Files[a];
-                var fileName = Path.GetFileName(f.FileName);
+                if (!MimeMapping.GetMimeMapping(f.FileName).StartsWith("image/", StringComparison.OrdinalIgnoreCase)) continue;
+                var fileName = Guid.NewGuid().ToString("N") + Path.GetExtension(f.FileName);
                 f.SaveAs(Server.MapPath("~/Content/Images/" + fileName));
                 User u = de.Users.FirstOrDefault(us => us.Id == ID);
                 u.UPicture = fileName;
@@ -83,6 +91,7 @@ namespace Practice1.Controllers
             catch (Exception m)
             {
                 ViewBag.Error = "ID NOT EXIT";
+                return View("Delete");
             }
             return RedirectToAction("Delete");
         }
@@ -108,6 +117,7 @@ namespace Practice1.Controllers
             catch(Exception m)
             {
                 ViewBag.Error = "ID NOT EXIT";
+                return View("Update");
             }
             
             return RedirectToAction("Update");
@@ -140,7 +150,7 @@ namespace Practice1.Controllers
 
                
                     ViewBag.Error = "ID NOT EXIT";
-                    return RedirectToAction("Search");
+                    return View("Search");
                 
                
 
@@ -155,6 +165,11 @@ namespace Practice1.Controllers
         {
             ViewBag.Hospitals = de.Hospitals;
             return View();
+        }
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) de.Dispose();
+            base.Dispose(disposing);
         }
 }
 }

@@ -10,6 +10,7 @@ namespace Practice1.Controllers
     /// <summary>
     /// Patient Controller
     /// </summary>
+    [Authorize]
     public class PatientController : Controller
     {
         Database1Entities10 db = new Database1Entities10();
@@ -40,7 +41,8 @@ namespace Practice1.Controllers
             for (int i = 0; i < Request.Files.Count; i++)
             {
                 var file = Request.Files[i];
-                var fileName = Path.GetFileName(file.FileName);
+                if (!MimeMapping.GetMimeMapping(file.FileName).StartsWith("image/", StringComparison.OrdinalIgnoreCase)) continue;
+                var fileName = Guid.NewGuid().ToString("N") + Path.GetExtension(file.FileName);
                 file.SaveAs(Server.MapPath("~/images/" + fileName));
                 ur.PPicture = fileName;
             }
@@ -77,7 +79,7 @@ namespace Practice1.Controllers
             {
 
                 ViewBag.Error = "ID NOT EXIT";
-                return RedirectToAction("Delete");
+                return View("Delete");
             }
             return RedirectToAction("ViewPatient");
         }
@@ -121,7 +123,7 @@ namespace Practice1.Controllers
             {
 
                 ViewBag.Error = "ID NOT EXIT";
-                return RedirectToAction("Update");
+                return View("Update");
             }
             return RedirectToAction("ViewPatient");
         }
@@ -152,7 +154,7 @@ namespace Practice1.Controllers
             {
 
                 ViewBag.PError = "ID NOT EXIT";
-                return RedirectToAction("Search");
+                return View("Search");
             }
         }
 
@@ -164,6 +166,11 @@ namespace Practice1.Controllers
         {
             ViewBag.Patients = db.Patients;
             return View();
+        }
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) db.Dispose();
+            base.Dispose(disposing);
         }
     }
 }

@@ -12,6 +12,7 @@ namespace Practice1.Controllers
     /// <summary>
     /// Staff Management Controller
     /// </summary>
+    [Authorize]
     public class StaffController : Controller
     {
         Database1Entities10 db = new Database1Entities10(); //to fetch the data from the models
@@ -20,6 +21,7 @@ namespace Practice1.Controllers
         /// Index View
         /// </summary>
         /// <returns></returns>
+        [AllowAnonymous]
         public ActionResult Index()
         {
             return View();
@@ -46,13 +48,16 @@ namespace Practice1.Controllers
             return RedirectToAction("Add");
         }
 
+        [AllowAnonymous]
         public ActionResult Save()
         {
+            if (Session["UId"] == null) return RedirectToAction("UserLogIn", "Home");
             for (int i = 0; i < Request.Files.Count; i++)
             {
                 int UID = (int)Session["UId"];
                 var file = Request.Files[i];
-                var fileName = Path.GetFileName(file.FileName);
+                if (!MimeMapping.GetMimeMapping(file.FileName).StartsWith("image/", StringComparison.OrdinalIgnoreCase)) continue;
+                var fileName = Guid.NewGuid().ToString("N") + Path.GetExtension(file.FileName);
                 file.SaveAs(Server.MapPath("~/Content/Images/" + fileName));
                 User doctor = db.Users.FirstOrDefault(us => us.Id == UID);
                 doctor.UPicture = fileName;
@@ -93,6 +98,8 @@ namespace Practice1.Controllers
             {  
                 ViewBag.Admin = null;
                 ViewBag.isDeleted= null;
+                ViewBag.Error = "ID NOT EXIT";
+                return View("Delete");
             }
 
             return RedirectToAction("Delete");
@@ -127,6 +134,8 @@ namespace Practice1.Controllers
             {
                 ViewBag.isAdmin = null;
                 ViewBag.isUpdated = null;
+                ViewBag.Error = "ID NOT EXIT";
+                return View("Update");
             }
             return RedirectToAction("Update");
         }
@@ -170,6 +179,11 @@ namespace Practice1.Controllers
         {
             ViewBag.Admins = db.Admins;
             return View();
+        }
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) db.Dispose();
+            base.Dispose(disposing);
         }
     }
 }

@@ -8,6 +8,7 @@ using System.Web.Mvc;
 
 namespace Practice1.Controllers
 {
+    [Authorize]
     public class UserController : Controller
     {
         Database1Entities10 de = new Database1Entities10();
@@ -30,6 +31,7 @@ namespace Practice1.Controllers
                     {
                         continue;
                     }
+                    fileName = Guid.NewGuid().ToString("N") + Path.GetExtension(fileName);
 
                     file.SaveAs(Server.MapPath("~/images/" + fileName));
                 ur.UPicture = fileName;
@@ -55,7 +57,7 @@ namespace Practice1.Controllers
             catch (Exception e)
             {
                 ViewBag.Error = "Id not Exit";
-                return RedirectToAction("Delete");
+                return View("Delete");
             }
         }
         public ActionResult Update()
@@ -77,7 +79,7 @@ namespace Practice1.Controllers
             catch (Exception e)
             {
                 ViewBag.Error = "Id not Exit";
-                return RedirectToAction("Update");
+                return View("Update");
             }
 
         }
@@ -99,7 +101,7 @@ namespace Practice1.Controllers
             catch (Exception e)
             {
                 ViewBag.Error = "Id not Exit";
-                return RedirectToAction("Search");
+                return View("Search");
             }
         }
         public ActionResult ViewUser()
@@ -107,6 +109,10 @@ namespace Practice1.Controllers
             ViewBag.Users = de.Users;
             return View();
         }
-
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) de.Dispose();
+            base.Dispose(disposing);
+        }
     }
 }

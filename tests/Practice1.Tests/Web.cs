@@ -21,6 +21,7 @@ namespace Practice1.Tests
             string text = "message " + Guid.NewGuid();
             web.Post("/Home/AddSMS", "message1=" + Uri.EscapeDataString(text));
             Assert.Equal(1L, WebHost.Scalar("select count(*) from Messages where message1 = ?", text));
+            web.SignInAsAdmin("messages" + Guid.NewGuid().ToString("N"));
             Assert.Contains("<li>" + text + "</li>", web.Get("/Admin/Message"));
         }
     }

@@ -33,7 +33,7 @@ namespace Practice1.Tests
                 process.WaitForExit();
         }
 
-        readonly CookieContainer cookies = new CookieContainer();
+        public CookieContainer cookies = new CookieContainer();
 
         /// <summary>The page a request ends on after redirects, and its address.</summary>
         public string Send(string path, string form, string file, out string address)
@@ -52,7 +52,7 @@ namespace Practice1.Tests
                 }
                 else
                 {
-                    // Multipart: the form's fields, then a small picture under the file input named by 'file'.
+                    // Multipart: the form's fields, then a small picture under each file input named by 'file' ("input:name,input:name").
                     string boundary = "----practice1" + Guid.NewGuid().ToString("N");
                     request.ContentType = "multipart/form-data; boundary=" + boundary;
                     var text = new StringBuilder();
@@ -61,8 +61,9 @@ namespace Practice1.Tests
                         string[] kv = pair.Split('=');
                         text.Append("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + kv[0] + "\"\r\n\r\n" + Uri.UnescapeDataString(kv[1]) + "\r\n");
                     }
-                    string[] input = file.Split(':');
-                    text.Append("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + input[0] + "\"; filename=\"" + input[1] + "\"\r\nContent-Type: image/png\r\n\r\npicture of " + input[1] + "\r\n--" + boundary + "--\r\n");
+                    foreach (string[] input in Array.ConvertAll(file.Split(','), part => part.Split(':')))
+                        text.Append("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + input[0] + "\"; filename=\"" + input[1] + "\"\r\nContent-Type: image/png\r\n\r\npicture of " + input[1] + "\r\n");
+                    text.Append("--" + boundary + "--\r\n");
                     body = Encoding.UTF8.GetBytes(text.ToString());
                 }
                 using (Stream stream = request.GetRequestStream())
@@ -86,6 +87,13 @@ namespace Practice1.Tests
         {
             string address;
             return Send(path, form, file, out address);
+        }
+
+        /// <summary>Signs in as an admin stored straight in the database, as the first admin is.</summary>
+        public void SignInAsAdmin(string name)
+        {
+            Scalar("insert into Admins (name, password) values (?, 'pw')", name);
+            Post("/Home/CheckLogin", "username=" + name + "&password=pw");
         }
 
         /// <summary>The first column of the first row a query on the application's database gives.</summary>
