@@ -52,6 +52,7 @@ namespace Practice1
             // charset from the response.
             StreamReader sr = new StreamReader(myres.GetResponseStream(), Encoding.Default);
             string resultStrings = sr.ReadToEnd();
+            myres.Close();
 
             //获取宝贝名字
             {
@@ -182,6 +183,7 @@ namespace Practice1
                 // object with a "list" array.
                 StreamReader sr1111 = new StreamReader(myres111.GetResponseStream());
                 string resultStrings3 = sr1111.ReadToEnd();
+                myres111.Close();
                 string resultStrings2 = resultStrings3;
                 JObject obj = (JObject)JsonConvert.DeserializeObject(resultStrings2);
 
@@ -249,6 +251,11 @@ namespace Practice1
             {
                 MessageBox.Show("已取消");
 
+            }
+            else if (e.Error != null)
+            {
+                label_HuoQu_DengDaiTiShi.Text = "";
+                MessageBox.Show(e.Error.Message);
             }
 
             Invoke(new MethodInvoker(() =>
@@ -960,7 +967,7 @@ namespace Practice1
                 listView_HuoQu.Focus();
                 foreach (ListViewItem item in listView_ChaXun.Items)
                 {
-                    item.Checked = !item.Checked;
+                    item.Checked = false;
                 }
             }
         }

@@ -26,6 +26,7 @@ namespace Practice1
             DiamondWordState diamond = new DiamondWordState { form = this };
             this.Invoke(new MethodInvoker(diamond.ReadItemCount));
             itemCount = diamond.itemCount;
+            int retried = -1;
             for (int g = 0; g < itemCount; g++)
             {
                 var worker = sender as BackgroundWorker;
@@ -49,6 +50,7 @@ namespace Practice1
                     StreamReader sr = new StreamReader(res.GetResponseStream(), Encoding.Default);
                     //在这里对接收到的页面内容进行处理
                     string str = sr.ReadToEnd();
+                    res.Close();
                     MatchCollection matchStrs_PaiMingIPVb = Regex.Matches(str, @"\d*\\u4eba\\u6536\\u8d27");
                     MatchCollection matchStrs_PaiMingIPVt = Regex.Matches(str, @"\d*\\u4eba\\u4ed8\\u6b3e");
                     if (matchStrs_PaiMingIPVb.Count != 0)
@@ -78,9 +80,9 @@ namespace Practice1
                 }
                 catch (System.Exception ex)
                 {
-                    // A failed request steps g back, so the same keyword is tried again and the
-                    // loop only moves on after it succeeds.
-                    g--;
+                    // A failed request steps g back once, so the same keyword is tried one more
+                    // time before the loop moves on.
+                    if (retried != g) { retried = g; g--; }
                 }
             }
             this.Invoke(new MethodInvoker(delegate
@@ -377,6 +379,7 @@ namespace Practice1
             HttpWebResponse res = (HttpWebResponse)(SG.GetResponse());
             StreamReader sr = new StreamReader(res.GetResponseStream());
             string str = sr.ReadToEnd();
+            res.Close();
             JObject obj = (JObject)JsonConvert.DeserializeObject(str);
             JToken ok = obj["list"];
             // The request asks for at most 50 items, so at most 50 rows are inserted.

@@ -543,6 +543,7 @@ namespace Practice1
                     finally
                     {
                         conn_Area_yanzheng.Close();
+                        con_store_yanzheng.Close();
                     }
                 }
                 this.Invoke(new MethodInvoker(delegate ()
@@ -639,6 +640,7 @@ namespace Practice1
                 int[,] areashuzu = new int[7, 2];
                 int[,] chang_shu = new int[7, 2];
                 int totalHack_group = 0;
+                int retriedRegion = -1;
                 //循环
                 for (totalHack_group = 0; totalHack_group < 1; totalHack_group++)
                 {
@@ -660,6 +662,7 @@ namespace Practice1
                             myResponse = (HttpWebResponse)myRequest.GetResponse();
                             sr = new StreamReader(myResponse.GetResponseStream(), Encoding.Default);
                             strjson = sr.ReadToEnd();
+                            myResponse.Close();
                             strjson = "{ \"list\" : " + strjson + "}";
                             Area_jo = (JObject)JsonConvert.DeserializeObject(strjson);
                             Area_token = Area_jo["list"];
@@ -708,7 +711,7 @@ namespace Practice1
                     }
                     catch (Exception)
                     {
-                        totalHack_group = totalHack_group - 1;
+                        if (retriedRegion != totalHack_group) { retriedRegion = totalHack_group; totalHack_group = totalHack_group - 1; }
                     }
                 }
 
@@ -813,6 +816,7 @@ namespace Practice1
                     ListView_ZongHe.Items[ListView_ZongHe.Items.Count - 1].EnsureVisible();
                 }));
                 MethodInvoker method_l;
+                int retriedKeywordDay = -1;
                 for (count_AreaIP = 0; count_AreaIP < 7; count_AreaIP++)
                 {
                     int case_count_AreaIP = count_AreaIP;
@@ -1027,7 +1031,7 @@ namespace Practice1
                     }
                     catch (Exception)//如果出现异常
                     {
-                        count_AreaIP = count_AreaIP - 1;//继续重试这一面的抓取
+                        if (retriedKeywordDay != count_AreaIP) { retriedKeywordDay = count_AreaIP; count_AreaIP = count_AreaIP - 1; }//重试这一面的抓取一次
                         continue;
                     }
                     conn_return_Keyword1Lian.Open();
@@ -1164,6 +1168,7 @@ namespace Practice1
                 }));
 
                 MethodInvoker method_n = null;
+                int retriedGoodsDay = -1;
                 for (count_AreaIP = 0; count_AreaIP < 7; count_AreaIP++)
                 {
                     int case_count_n_AreaIP = count_AreaIP;
@@ -1411,6 +1416,7 @@ namespace Practice1
                             orderNum_response = (HttpWebResponse)orderNum_request.GetResponse();
                             sr = new StreamReader(orderNum_response.GetResponseStream(), Encoding.UTF8);
                             strjson = sr.ReadToEnd();
+                            orderNum_response.Close();
                             strjson = "{ \"list\" : " + strjson + "}";
                             JObject Goods_Source_jo = (JObject)JsonConvert.DeserializeObject(strjson);
                             JToken Goods_Source_token = Goods_Source_jo["list"];
@@ -1533,7 +1539,7 @@ namespace Practice1
                     }
                     catch (Exception)//如果出现异常
                     {
-                        count_AreaIP = count_AreaIP - 1;//继续重试这一天的抓取
+                        if (retriedGoodsDay != count_AreaIP) { retriedGoodsDay = count_AreaIP; count_AreaIP = count_AreaIP - 1; }//重试这一天的抓取一次
                         continue;
                     }
 

@@ -303,7 +303,7 @@ namespace Practice1
 
             public void ReadPageCount()
             {
-                pg = int.Parse(owner.form.textBox_ChaXun_ChaXun.Text);
+                int.TryParse(owner.form.textBox_ChaXun_ChaXun.Text, out pg);
             }
         }
 
@@ -394,7 +394,7 @@ namespace Practice1
             public int j;
             public void ShowNotFound()
             {
-                owner.form.listView_ChaXun.Items[j].SubItems[2].Text = "未搜索到当前排名";
+                owner.form.listView_ChaXun.CheckedItems[j].SubItems[2].Text = "未搜索到当前排名";
             }
         }
 
@@ -414,7 +414,7 @@ namespace Practice1
 
             public void ReadRankText()
             {
-                sss = owner.form.listView_ChaXun.Items[rowState.j].SubItems[2].Text;
+                sss = owner.form.listView_ChaXun.CheckedItems[rowState.j].SubItems[2].Text;
             }
         }
 

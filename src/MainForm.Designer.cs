@@ -212,6 +212,7 @@ namespace Practice1
                         System.IO.StreamReader SR = new System.IO.StreamReader(response.GetResponseStream(), System.Text.Encoding.Default);
 
                         string ss = SR.ReadToEnd();
+                        response.Close();
                         MatchCollection pipeimatch = Regex.Matches(ss, @"{\""nid\"":\""\d+\""}");
 
                         foreach (Match pipei in pipeimatch)
@@ -238,6 +239,7 @@ namespace Practice1
                             System.IO.StreamReader SR2 = new System.IO.StreamReader(response2.GetResponseStream(), System.Text.Encoding.Default);
 
                             string ss2 = SR2.ReadToEnd();
+                            response2.Close();
 
                             string wangwang;
                             MatchCollection nickmatch = Regex.Matches(ss2, "data-nick=\"[\\d\\D]+?\"\\sdata");
@@ -504,6 +506,7 @@ namespace Practice1
                 string shuzhi = "s";
                 this.richTextBox1_PiPei2.Text = "";
                 string shuzhi2 = "s";
+                int retried = -1;
 
                 for (int i = 0; i < page6.Length; i++)
                 {
@@ -551,7 +554,7 @@ namespace Practice1
 
                     catch (Exception ex)
                     {
-                        i--;
+                        if (retried != i) { retried = i; i--; }
                     }
 
 
@@ -594,7 +597,7 @@ namespace Practice1
                 loginurl1 = "s";
 
             });
-            sososo = textBox_HuoQu_BaoBeiLianJie.Text;
+            sososo = (string)Invoke((Func<string>)(() => textBox_HuoQu_BaoBeiLianJie.Text));
             matches2 = Regex.Matches(sososo, @"id=\d{10}\d*");
             tempid = matches2[0].ToString();
             tempid = tempid.Replace("id=", "");
@@ -603,6 +606,7 @@ namespace Practice1
             RankQueryState rankQuery = new RankQueryState { form = this };
             Invoke((MethodInvoker)rankQuery.ReadCheckedCount);
             chaxunlist = rankQuery.chaxunlist;
+            int retriedRow = -1;
 
             for (int j = 0; j < chaxunlist; j++)
             {
@@ -634,8 +638,9 @@ namespace Practice1
 
 
                     loginnumber = 0;
-                    shuliang = textBox_ChaXun_ChaXun.Text;
-                    intNum = System.Convert.ToInt32(shuliang);
+                    shuliang = (string)Invoke((Func<string>)(() => textBox_ChaXun_ChaXun.Text));
+                    int.TryParse(shuliang, out intNum);
+                    int retriedPage = 0;
                     for (int i = 1; i <= intNum; i++)
                     {
                         if (bw_ChaXun.CancellationPending)
@@ -655,6 +660,7 @@ namespace Practice1
                         System.IO.StreamReader SR = new System.IO.StreamReader((response.GetResponseStream()));
 
                         string ss = SR.ReadToEnd();
+                        response.Close();
                         MatchCollection pipeimatch = Regex.Matches(ss, @"{\""nid\"":\""\d+\""}");
                         int yueduint = 0;
                         loginnumber = 0;
@@ -715,7 +721,7 @@ namespace Practice1
                         }
                         catch (System.Exception)
                         {
-                            i--;
+                            if (retriedPage != i) { retriedPage = i; i--; }
                         }
 
                     }
@@ -747,7 +753,7 @@ namespace Practice1
                 }
                 catch (System.Exception)
                 {
-                    j--;
+                    if (retriedRow != j) { retriedRow = j; j--; }
                 }
                 #endregion
             }
@@ -863,6 +869,7 @@ namespace Practice1
                 response = ((System.Net.HttpWebResponse)(request.GetResponse()));
                 SR = new System.IO.StreamReader(response.GetResponseStream());
                 string json = SR.ReadToEnd();
+                response.Close();
                 Newtonsoft.Json.Linq.JObject jObject = (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.JsonConvert.DeserializeObject(json);
                 Newtonsoft.Json.Linq.JToken list = jObject["list"];
                 int count = list.Count();

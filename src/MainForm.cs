@@ -607,6 +607,7 @@ namespace Practice1
                       reader2.Close();
                       reader3.Close();
                     reader4.Close();
+                    reader5.Close();
                 }
                     catch
                 {

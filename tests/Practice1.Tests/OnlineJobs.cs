@@ -16,6 +16,16 @@ namespace Practice1.Tests
             return list.Items.Cast<ListViewItem>().Select(i => i.SubItems[column].Text).ToArray();
         }
 
+        /// <summary>Runs a handler's worker while every request to the services fails at once.</summary>
+        static void RunUnreachable(MainForm form, string handler, string worker)
+        {
+            System.Net.IWebProxy services = System.Net.WebRequest.DefaultWebProxy;
+            System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("127.0.0.1", 1);
+            try { form.Run(handler, worker); }
+            finally { System.Net.WebRequest.DefaultWebProxy = services; }
+            Assert.False(form.Get<System.ComponentModel.BackgroundWorker>(worker).IsBusy);
+        }
+
         static void AddKeyword(MainForm form, string keyword)
         {
             form.Get<TextBox>("textBox_ChaXun_ShouDongChaXun").Text = keyword;
@@ -56,6 +66,9 @@ namespace Practice1.Tests
 
                 // 51 items match 连衣裙 and the own item is the least popular: page 2, place 7.
                 Assert.Equal(new[] { "2页7位", "未搜索到当前排名" }, Column(form.Get<ListView>("listView_ChaXun"), 2));
+
+                // A keyword whose search keeps failing is tried once more, then the query ends.
+                RunUnreachable(form, "button1_Click_1", "bw_ChaXun");
             }
         }
 
@@ -131,6 +144,11 @@ namespace Practice1.Tests
                 Assert.Equal("0 是", result["围巾"]);
                 Assert.Equal("未获取到宝贝最低成交量 否", result["手套"]);
                 Assert.Equal("1 否", result["衬衫"]);
+
+                // A keyword whose search keeps failing is tried once more and counts 0 deals; the
+                // marking still ends, and then only 衬衫's 0.9 is above the second highest.
+                RunUnreachable(form, "button_ZuanShiCi_Click", "bw_ZuanShi");
+                Assert.Equal("是", words.Items[4].SubItems[3].Text);
             }
         }
 
