@@ -458,7 +458,7 @@ namespace Practice1
             this.button_ChaXunHuoQu.Text = "获取卡位";
             this.button_ChaXunHuoQu.UseVisualStyleBackColor = true;
             this.button_ChaXunHuoQu.EnabledChanged += new System.EventHandler(this.button_ChaXunHuoQu_EnabledChanged);
-            this.button_ChaXunHuoQu.Click += new System.EventHandler(this.button1_Click_3);
+            this.button_ChaXunHuoQu.Click += new System.EventHandler(this.button_ChaXunHuoQu_Click);
             //
             // label_XuanZe_GuanJianCi
             //
@@ -487,7 +487,7 @@ namespace Practice1
             this.label_XuanZeZhengZaiChaXun.Size = new System.Drawing.Size(101, 12);
             this.label_XuanZeZhengZaiChaXun.TabIndex = 5;
             this.label_XuanZeZhengZaiChaXun.Text = "正在查询关键词：";
-            this.label_XuanZeZhengZaiChaXun.Click += new System.EventHandler(this.label1_Click_5);
+            this.label_XuanZeZhengZaiChaXun.Click += new System.EventHandler(this.label_XuanZeZhengZaiChaXun_Click);
             //
             // tab_ChaXun
             //
@@ -538,7 +538,7 @@ namespace Practice1
             this.label_ChaXun_ChaXun.Size = new System.Drawing.Size(41, 12);
             this.label_ChaXun_ChaXun.TabIndex = 0;
             this.label_ChaXun_ChaXun.Text = "查询前";
-            this.label_ChaXun_ChaXun.Click += new System.EventHandler(this.label1_Click_2);
+            this.label_ChaXun_ChaXun.Click += new System.EventHandler(this.label_ChaXun_ChaXun_Click);
             //
             // groupBox_ChaXun
             //
@@ -600,7 +600,7 @@ namespace Practice1
             this.label_ChaXun_Pages.Size = new System.Drawing.Size(17, 12);
             this.label_ChaXun_Pages.TabIndex = 2;
             this.label_ChaXun_Pages.Text = "页";
-            this.label_ChaXun_Pages.Click += new System.EventHandler(this.label1_Click_3);
+            this.label_ChaXun_Pages.Click += new System.EventHandler(this.label_ChaXun_Pages_Click);
             //
             // textBox_ChaXun_ChaXun
             //
@@ -631,7 +631,7 @@ namespace Practice1
             this.button_ChaXun_RenQi.TabIndex = 3;
             this.button_ChaXun_RenQi.Text = "查询人气排名";
             this.button_ChaXun_RenQi.UseVisualStyleBackColor = true;
-            this.button_ChaXun_RenQi.Click += new System.EventHandler(this.button1_Click_1);
+            this.button_ChaXun_RenQi.Click += new System.EventHandler(this.button_ChaXun_RenQi_Click);
             //
             // button_ChaXun_Stop
             //
@@ -662,7 +662,7 @@ namespace Practice1
             this.button_ChaXun_ShouDongChaXun.TabIndex = 6;
             this.button_ChaXun_ShouDongChaXun.Text = "手动添加关键词";
             this.button_ChaXun_ShouDongChaXun.UseVisualStyleBackColor = true;
-            this.button_ChaXun_ShouDongChaXun.Click += new System.EventHandler(this.button1_Click_2);
+            this.button_ChaXun_ShouDongChaXun.Click += new System.EventHandler(this.button_ChaXun_ShouDongChaXun_Click);
             //
             // textBox_ChaXun_ShouDongChaXun
             //
@@ -685,7 +685,7 @@ namespace Practice1
             this.tab_HuoQu.TabIndex = 3;
             this.tab_HuoQu.Text = "获取流量关键词";
             this.tab_HuoQu.UseVisualStyleBackColor = true;
-            this.tab_HuoQu.Click += new System.EventHandler(this.tab_Click);
+            this.tab_HuoQu.Click += new System.EventHandler(this.tab_HuoQu_Click);
             //
             // groupBox_HuoQu
             //
@@ -874,7 +874,7 @@ namespace Practice1
             this.button_HuoQu_HuoQuBaoBeiXinXi.TabIndex = 2;
             this.button_HuoQu_HuoQuBaoBeiXinXi.Text = "获取宝贝信息";
             this.button_HuoQu_HuoQuBaoBeiXinXi.UseVisualStyleBackColor = true;
-            this.button_HuoQu_HuoQuBaoBeiXinXi.Click += new System.EventHandler(this.button1_Click);
+            this.button_HuoQu_HuoQuBaoBeiXinXi.Click += new System.EventHandler(this.button_HuoQu_HuoQuBaoBeiXinXi_Click);
             //
             // label_HuoQu_BaoBeiLianJie
             //
@@ -884,7 +884,7 @@ namespace Practice1
             this.label_HuoQu_BaoBeiLianJie.Size = new System.Drawing.Size(77, 12);
             this.label_HuoQu_BaoBeiLianJie.TabIndex = 0;
             this.label_HuoQu_BaoBeiLianJie.Text = "输入宝贝链接";
-            this.label_HuoQu_BaoBeiLianJie.Click += new System.EventHandler(this.label1_Click_1);
+            this.label_HuoQu_BaoBeiLianJie.Click += new System.EventHandler(this.label_HuoQu_BaoBeiLianJie_Click);
             //
             // tabControl
             //
@@ -1608,7 +1608,7 @@ namespace Practice1
             this.button1.TabIndex = 34;
             this.button1.Text = "全面诊断";
             this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click_4);
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             //
             // tab_ChanPin
             //
@@ -1661,7 +1661,7 @@ namespace Practice1
             this.button_XuanZeRiQi_FenXi.TabIndex = 34;
             this.button_XuanZeRiQi_FenXi.Text = "分析流量变化";
             this.button_XuanZeRiQi_FenXi.UseVisualStyleBackColor = true;
-            this.button_XuanZeRiQi_FenXi.Click += new System.EventHandler(this.button2_Click_1);
+            this.button_XuanZeRiQi_FenXi.Click += new System.EventHandler(this.button_XuanZeRiQi_FenXi_Click);
             //
             // groupBox1
             //
@@ -1833,7 +1833,7 @@ namespace Practice1
             this.button_Xia.Size = new System.Drawing.Size(163, 84);
             this.button_Xia.TabIndex = 8;
             this.button_Xia.UseVisualStyleBackColor = true;
-            this.button_Xia.Click += new System.EventHandler(this.button4_Click_1);
+            this.button_Xia.Click += new System.EventHandler(this.button_Xia_Click);
             //
             // nowcheck
             //
@@ -2221,7 +2221,7 @@ namespace Practice1
             this.button3.TabIndex = 8;
             this.button3.Text = "取消";
             this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button3_Click_2);
+            this.button3.Click += new System.EventHandler(this.button3_Click);
             //
             // label_ZuanShiCi
             //
@@ -2320,7 +2320,7 @@ namespace Practice1
             this.button4.TabIndex = 75;
             this.button4.Text = "选择日期";
             this.button4.UseVisualStyleBackColor = true;
-            this.button4.Click += new System.EventHandler(this.button4_Click_2);
+            this.button4.Click += new System.EventHandler(this.button4_Click);
             //
             // label1
             //
@@ -2509,7 +2509,7 @@ namespace Practice1
             this.button8.TabIndex = 9;
             this.button8.Text = "重新体检";
             this.button8.UseVisualStyleBackColor = true;
-            this.button8.Click += new System.EventHandler(this.button8_Click_1);
+            this.button8.Click += new System.EventHandler(this.button8_Click);
             //
             // listView_Result2
             //
@@ -2525,8 +2525,8 @@ namespace Practice1
             this.listView_Result2.TabIndex = 0;
             this.listView_Result2.UseCompatibleStateImageBehavior = false;
             this.listView_Result2.View = System.Windows.Forms.View.Details;
-            this.listView_Result2.ColumnWidthChanging += new System.Windows.Forms.ColumnWidthChangingEventHandler(this.listView1_ColumnWidthChanging);
-            this.listView_Result2.SelectedIndexChanged += new System.EventHandler(this.listView1_SelectedIndexChanged_1);
+            this.listView_Result2.ColumnWidthChanging += new System.Windows.Forms.ColumnWidthChangingEventHandler(this.listView_Result2_ColumnWidthChanging);
+            this.listView_Result2.SelectedIndexChanged += new System.EventHandler(this.listView_Result2_SelectedIndexChanged);
             //
             // columnHeader32
             //
@@ -2670,7 +2670,7 @@ namespace Practice1
             this.button2.Text = "显示ie";
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Visible = false;
-            this.button2.Click += new System.EventHandler(this.button2_Click_2);
+            this.button2.Click += new System.EventHandler(this.button2_Click);
             //
             // UM
             //
@@ -2750,16 +2750,16 @@ namespace Practice1
             // bw_ZuanShi
             //
             this.bw_ZuanShi.WorkerSupportsCancellation = true;
-            this.bw_ZuanShi.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker1_DoWork_1);
-            this.bw_ZuanShi.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker1_RunWorkerCompleted);
+            this.bw_ZuanShi.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bw_ZuanShi_DoWork);
+            this.bw_ZuanShi.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bw_ZuanShi_RunWorkerCompleted);
             //
             // bw_QuanMianZhenDuan
             //
             this.bw_QuanMianZhenDuan.WorkerReportsProgress = true;
             this.bw_QuanMianZhenDuan.WorkerSupportsCancellation = true;
-            this.bw_QuanMianZhenDuan.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bw_DianPuLaiYuan_DoWork);
-            this.bw_QuanMianZhenDuan.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.BGWrok_ProgressChanged);
-            this.bw_QuanMianZhenDuan.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.BGWrok_RunWorkerCompleted);
+            this.bw_QuanMianZhenDuan.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bw_QuanMianZhenDuan_DoWork);
+            this.bw_QuanMianZhenDuan.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.bw_QuanMianZhenDuan_ProgressChanged);
+            this.bw_QuanMianZhenDuan.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bw_QuanMianZhenDuan_RunWorkerCompleted);
             //
             // pictureBox1
             //
@@ -2802,7 +2802,7 @@ namespace Practice1
             this.zhuanhuazhushou.Size = new System.Drawing.Size(100, 100);
             this.zhuanhuazhushou.TabIndex = 7;
             this.zhuanhuazhushou.UseVisualStyleBackColor = true;
-            this.zhuanhuazhushou.Click += new System.EventHandler(this.button8_Click);
+            this.zhuanhuazhushou.Click += new System.EventHandler(this.zhuanhuazhushou_Click);
             //
             // chanpinzhushou
             //
@@ -2847,7 +2847,7 @@ namespace Practice1
             this.liuliangfenxi.Size = new System.Drawing.Size(100, 100);
             this.liuliangfenxi.TabIndex = 3;
             this.liuliangfenxi.UseVisualStyleBackColor = true;
-            this.liuliangfenxi.Click += new System.EventHandler(this.button4_Click);
+            this.liuliangfenxi.Click += new System.EventHandler(this.liuliangfenxi_Click);
             //
             // biaotiyouhua
             //
@@ -2862,7 +2862,7 @@ namespace Practice1
             this.biaotiyouhua.Size = new System.Drawing.Size(100, 100);
             this.biaotiyouhua.TabIndex = 2;
             this.biaotiyouhua.UseVisualStyleBackColor = true;
-            this.biaotiyouhua.Click += new System.EventHandler(this.button3_Click);
+            this.biaotiyouhua.Click += new System.EventHandler(this.biaotiyouhua_Click);
             //
             // dianpuzhenduan
             //
@@ -2878,7 +2878,7 @@ namespace Practice1
             this.dianpuzhenduan.Size = new System.Drawing.Size(100, 100);
             this.dianpuzhenduan.TabIndex = 1;
             this.dianpuzhenduan.UseVisualStyleBackColor = false;
-            this.dianpuzhenduan.Click += new System.EventHandler(this.button2_Click);
+            this.dianpuzhenduan.Click += new System.EventHandler(this.dianpuzhenduan_Click);
             //
             // columnHeader8
             //
@@ -2949,7 +2949,7 @@ namespace Practice1
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.TransparencyKey = System.Drawing.Color.MintCream;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.MainForm_Load);
             this.tab_XuanZe.ResumeLayout(false);
             this.tab_XuanZe.PerformLayout();
             this.groupBox_XuanZe1.ResumeLayout(false);

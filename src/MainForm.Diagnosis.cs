@@ -20,7 +20,7 @@ namespace Practice1
 {
     public partial class MainForm : Office2007Form
     {
-        private void bw_DianPuLaiYuan_DoWork(object sender, DoWorkEventArgs e)
+        private void bw_QuanMianZhenDuan_DoWork(object sender, DoWorkEventArgs e)
         {
             #region 代码
             //刷新Lis

@@ -17,7 +17,7 @@ namespace Practice1
     public partial class MainForm : DevComponents.DotNetBar.Office2007Form
     {
         #region "字钻次获取"
-        private void backgroundWorker1_DoWork_1(object sender, DoWorkEventArgs e)
+        private void bw_ZuanShi_DoWork(object sender, DoWorkEventArgs e)
         {
             float[] getZhuanShiCi = new float[listView_DianPuZuanShiCi.Items.Count];
             int itemCount = 0;

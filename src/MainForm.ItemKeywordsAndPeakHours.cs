@@ -271,7 +271,7 @@ namespace Practice1
             label_shezhi_name.Text = "宝贝名字：" + mybaobeimingzi;
         }
 
-        private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private void bw_ZuanShi_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             if (e.Cancelled)
             {

@@ -8,7 +8,7 @@ namespace Practice1
 {
     public partial class MainForm : DevComponents.DotNetBar.Office2007Form
     {
-        private void button1_Click_3(object sender, EventArgs e)
+        private void button_ChaXunHuoQu_Click(object sender, EventArgs e)
         {    //匹配分析选择界面确定
             label_XuanZe_TiShiXinXi.Text = "获取中，请稍侯...";
 

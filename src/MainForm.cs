@@ -378,7 +378,7 @@ namespace Practice1
         /// <summary>
         /// 比较按钮
         /// </summary>
-        private void button2_Click_1(                                    object sender,        EventArgs e)
+        private void button_XuanZeRiQi_FenXi_Click(                                    object sender,        EventArgs e)
                      {
                 // At least one date option must be selected; otherwise day and yesterday would not
                 // hold a chosen date pair.
@@ -664,7 +664,7 @@ namespace Practice1
         //=============================================================================//
 
 
-        private void button1_Click_4(                                    object sender,        EventArgs e)
+        private void button1_Click(                                    object sender,        EventArgs e)
                      {
                          button1.Enabled = false;
 
@@ -700,7 +700,7 @@ namespace Practice1
         /// <summary>
         /// 点击[路径优化]
         /// </summary>
-        private void button4_Click_1(                                    object sender,        EventArgs e)
+        private void button_Xia_Click(                                    object sender,        EventArgs e)
                      {
 
                          HideTab();                         
@@ -732,7 +732,7 @@ namespace Practice1
         /// <summary>
         /// 进度条更新函数
         /// </summary>
-        private void BGWrok_ProgressChanged(                             object sender,        ProgressChangedEventArgs e)
+        private void bw_QuanMianZhenDuan_ProgressChanged(                             object sender,        ProgressChangedEventArgs e)
                      {
                          progressBar.Value = e.ProgressPercentage;
                      }
@@ -740,7 +740,7 @@ namespace Practice1
         /// <summary>
         /// 后台任务结束
         /// </summary>
-        private void BGWrok_RunWorkerCompleted(                          object sender,        RunWorkerCompletedEventArgs e)
+        private void bw_QuanMianZhenDuan_RunWorkerCompleted(                          object sender,        RunWorkerCompletedEventArgs e)
                      {
                          if (e.Cancelled)
                          {
@@ -870,7 +870,7 @@ namespace Practice1
             tabControl.TabPages.Clear();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void MainForm_Load(object sender, EventArgs e)
         {
             HideTab();
         }
@@ -884,14 +884,14 @@ namespace Practice1
 
         //===================================导航按钮===================================//
 
-        private void button2_Click(object sender, EventArgs e)
+        private void dianpuzhenduan_Click(object sender, EventArgs e)
         {//店铺诊断
             HideTab();
             tab_DianPu.Parent = tabControl;
             tabControl.SelectedTab = tab_DianPu;
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void biaotiyouhua_Click(object sender, EventArgs e)
         {//标题优化
             HideTab();
             tab_BaoBeiYinLiu.Parent = tabControl;
@@ -900,7 +900,7 @@ namespace Practice1
             tabControl.SelectedTab = tab_BaoBeiYinLiu;
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void liuliangfenxi_Click(object sender, EventArgs e)
         {//流量分析
             HideTab();
             tab_XuanZeRiQi.Parent = tabControl;
@@ -927,7 +927,7 @@ namespace Practice1
             tabControl.SelectedTab = tab_ChanPin;
         }
 
-        private void button8_Click(object sender, EventArgs e)
+        private void zhuanhuazhushou_Click(object sender, EventArgs e)
         {//转化助手
             HideTab();
             tab_ZhuanHua.Parent = tabControl;
@@ -936,7 +936,7 @@ namespace Practice1
 
         //===================================获取界面===================================//
 
-        private void button1_Click(object sender, EventArgs e)
+        private void button_HuoQu_HuoQuBaoBeiXinXi_Click(object sender, EventArgs e)
         {//获取宝贝信息
             if (!bwyinliu.IsBusy && !bw_ChaXun.IsBusy && !bw_HuoQu.IsBusy && !bw_QuanMianZhenDuan.IsBusy && !bw_XuanZe.IsBusy && !bw_ZuanShi.IsBusy)
             {
@@ -955,7 +955,7 @@ namespace Practice1
         private void textBox_HuoQu_BaoBeiLianJie_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
-                button1_Click(sender, e);
+                button_HuoQu_HuoQuBaoBeiXinXi_Click(sender, e);
         }
 
         private void button_HuoQu_Next_Click(object sender, EventArgs e)
@@ -983,7 +983,7 @@ namespace Practice1
 
         //===================================查询界面===================================//
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void button_ChaXun_RenQi_Click(object sender, EventArgs e)
         {//查询人气排名
             if (!bwyinliu.IsBusy && !bw_ChaXun.IsBusy && !bw_HuoQu.IsBusy && !bw_QuanMianZhenDuan.IsBusy && !bw_XuanZe.IsBusy && !bw_ZuanShi.IsBusy)
             {
@@ -1000,7 +1000,7 @@ namespace Practice1
         private void textBox_ChaXun_ChaXun_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
-                button1_Click_1(sender, e);
+                button_ChaXun_RenQi_Click(sender, e);
         }
 
         private void button_ChaXun_Stop_Click(object sender, EventArgs e)
@@ -1009,7 +1009,7 @@ namespace Practice1
                 bw_ChaXun.CancelAsync();
         }
 
-        private void button1_Click_2(object sender, EventArgs e)
+        private void button_ChaXun_ShouDongChaXun_Click(object sender, EventArgs e)
         {//手动添加关键词
             ListViewItem myItem = new ListViewItem((listView_ChaXun.Items.Count + 1).ToString());
             myItem.SubItems.Add(textBox_ChaXun_ShouDongChaXun.Text);
@@ -1021,7 +1021,7 @@ namespace Practice1
         private void textBox_ChaXun_ShouDongChaXun_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
-                button1_Click_2(sender, e);
+                button_ChaXun_ShouDongChaXun_Click(sender, e);
         }
 
         //===================================宝贝流量和钻石词===================================//
@@ -1042,7 +1042,7 @@ namespace Practice1
             button7.Enabled = false;
         }
 
-        private void button3_Click_2(object sender, EventArgs e)
+        private void button3_Click(object sender, EventArgs e)
         {//取消获取钻石词
             if (bw_ZuanShi.IsBusy)
                 bw_ZuanShi.CancelAsync();
@@ -1162,12 +1162,12 @@ namespace Practice1
 
         //===================================全面诊断和流量变化===================================//
 
-        private void button8_Click_1(object sender, EventArgs e)
+        private void button8_Click(object sender, EventArgs e)
         {//重新体检
-            button1_Click_4(sender, e);
+            button1_Click(sender, e);
         }
 
-        private void button4_Click_2(object sender, EventArgs e)
+        private void button4_Click(object sender, EventArgs e)
         {//选择日期
             tabControl.SelectedTab = tab_XuanZeRiQi;
         }
@@ -1189,21 +1189,21 @@ namespace Practice1
             MessageBox.Show("历史数据已清除");
         }
 
-        private void button2_Click_2(object sender, EventArgs e) { }
+        private void button2_Click(object sender, EventArgs e) { }
         private void button_ChaXunHuoQu_EnabledChanged(object sender, EventArgs e) { }
         private void button_XuanZeStop_EnabledChanged(object sender, EventArgs e) { }
-        private void label1_Click_1(object sender, EventArgs e) { }
-        private void label1_Click_2(object sender, EventArgs e) { }
-        private void label1_Click_3(object sender, EventArgs e) { }
-        private void label1_Click_5(object sender, EventArgs e) { }
+        private void label_HuoQu_BaoBeiLianJie_Click(object sender, EventArgs e) { }
+        private void label_ChaXun_ChaXun_Click(object sender, EventArgs e) { }
+        private void label_ChaXun_Pages_Click(object sender, EventArgs e) { }
+        private void label_XuanZeZhengZaiChaXun_Click(object sender, EventArgs e) { }
         private void label5_Click(object sender, EventArgs e) { }
         private void label8_Click(object sender, EventArgs e) { }
         private void label_BaoBeiYiLiu_QingShuRu_Click(object sender, EventArgs e) { }
         private void label_ChaXun_State_Click(object sender, EventArgs e) { }
         private void label_PiPei_PiPei_Click(object sender, EventArgs e) { }
         private void label_yinliu_tishi_Click(object sender, EventArgs e) { }
-        private void listView1_ColumnWidthChanging(object sender, ColumnWidthChangingEventArgs e) { }
-        private void listView1_SelectedIndexChanged_1(object sender, EventArgs e) { }
+        private void listView_Result2_ColumnWidthChanging(object sender, ColumnWidthChangingEventArgs e) { }
+        private void listView_Result2_SelectedIndexChanged(object sender, EventArgs e) { }
         private void listView_DianPuZuanShiCi_ColumnClick(object sender, ColumnClickEventArgs e) { }
         private void listView_HuoQu_ItemMouseHover(object sender, ListViewItemMouseHoverEventArgs e) { }
         private void listView_HuoQu_SelectedIndexChanged(object sender, EventArgs e) { }
@@ -1213,7 +1213,7 @@ namespace Practice1
         private void tabControl_SelectedIndexChanged(object sender, EventArgs e) { }
         private void tab_BaoBeiYinLiu_Click(object sender, EventArgs e) { }
         private void tab_BianHua_Click(object sender, EventArgs e) { }
-        private void tab_Click(object sender, EventArgs e) { }
+        private void tab_HuoQu_Click(object sender, EventArgs e) { }
         private void tab_DianPuZuanShiCi_Click(object sender, EventArgs e) { }
         private void user_Click(object sender, EventArgs e) { }
  }

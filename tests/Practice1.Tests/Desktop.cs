@@ -111,7 +111,7 @@ namespace Practice1.Tests
         {
             using (MainForm form = Form.Shown())
             {
-                form.Call("button4_Click");
+                form.Call("liuliangfenxi_Click");
                 TabControl tabs = form.Get<TabControl>("tabControl");
                 Assert.Same(form.Get<TabPage>("tab_BianHua"), tabs.TabPages[1]);
                 Assert.Same(form.Get<TabPage>("tab_XuanZeRiQi"), tabs.SelectedTab);

@@ -29,8 +29,8 @@ namespace Practice1.Tests
         {
             MainForm form = Form.Shown();
             messages = form.AnswerMessageBoxes();
-            form.Call("button2_Click");
-            form.Run("button1_Click_4", "bw_QuanMianZhenDuan");
+            form.Call("dianpuzhenduan_Click");
+            form.Run("button1_Click", "bw_QuanMianZhenDuan");
             return form;
         }
 
@@ -64,7 +64,7 @@ namespace Practice1.Tests
                 Assert.Equal("分析店铺综合情况", checks.Last());
                 Assert.Equal("80", form.Get<Label>("score").Text);
 
-                form.Call("button4_Click_1");
+                form.Call("button_Xia_Click");
                 Assert.Same(form.Get<TabPage>("tab_DianPu3"), form.Get<TabControl>("tabControl").SelectedTab);
                 form.Call("button5_Click");
                 Assert.Same(form.Get<TabPage>("tab_DianPu2"), form.Get<TabControl>("tabControl").SelectedTab);
@@ -78,7 +78,7 @@ namespace Practice1.Tests
             using (MainForm form = Diagnosed(out messages))
             {
                 string today = DateTime.Now.ToString("yyyy_MM_dd");
-                form.Run("button8_Click_1", "bw_QuanMianZhenDuan");
+                form.Run("button8_Click", "bw_QuanMianZhenDuan");
                 Assert.Equal(2, messages.Count(m => m.Contains("完成")));
                 Assert.Equal("80", form.Get<Label>("score").Text);
                 Assert.Equal(3, Count("select count(*) from [" + today + "Keyword_Flow_Changes]"));
@@ -93,9 +93,9 @@ namespace Practice1.Tests
             System.Collections.Generic.List<string> messages;
             using (MainForm form = Diagnosed(out messages))
             {
-                form.Call("button4_Click");
+                form.Call("liuliangfenxi_Click");
                 form.Get<RadioButton>("radioButton8").Checked = true;
-                form.Call("button2_Click_1");
+                form.Call("button_XuanZeRiQi_FenXi_Click");
 
                 Assert.Same(form.Get<TabPage>("tab_BianHua"), form.Get<TabControl>("tabControl").SelectedTab);
                 Assert.Equal(5, form.Get<ListView>("listView_BianHua_DiQu").Items.Count);
@@ -109,7 +109,7 @@ namespace Practice1.Tests
                 Assert.StartsWith(DateTime.Now.AddDays(-1).ToString("yyyy年MM月dd日") + "相对于", form.Get<Label>("label_BianHua").Text);
                 Assert.DoesNotContain(messages, m => m.Contains("请先使用全面诊断功能"));
 
-                form.Call("button4_Click_2");
+                form.Call("button4_Click");
                 Assert.Same(form.Get<TabPage>("tab_XuanZeRiQi"), form.Get<TabControl>("tabControl").SelectedTab);
             }
         }
@@ -120,7 +120,7 @@ namespace Practice1.Tests
             System.Collections.Generic.List<string> messages;
             using (MainForm form = Diagnosed(out messages))
             {
-                form.Call("button3_Click");
+                form.Call("biaotiyouhua_Click");
                 form.Call("button_BaoBeiYiLiu_Next_Click");
 
                 ListView words = form.Get<ListView>("listView_DianPuZuanShiCi");
@@ -140,9 +140,9 @@ namespace Practice1.Tests
                 form.Call("ClearData_Click");
                 Assert.False(File.Exists("data/jn_data.mdb"));
 
-                form.Call("button4_Click");
+                form.Call("liuliangfenxi_Click");
                 form.Get<RadioButton>("radioButton7").Checked = true;
-                form.Call("button2_Click_1");
+                form.Call("button_XuanZeRiQi_FenXi_Click");
                 for (int i = 0; i < 20; i++)
                     Form.Pump();
                 Assert.Contains(messages, m => m.Contains("请先使用全面诊断功能获取必要数据。"));

@@ -29,7 +29,7 @@ namespace Practice1.Tests
         static void AddKeyword(MainForm form, string keyword)
         {
             form.Get<TextBox>("textBox_ChaXun_ShouDongChaXun").Text = keyword;
-            form.Call("button1_Click_2");
+            form.Call("button_ChaXun_ShouDongChaXun_Click");
         }
 
         [Fact]
@@ -39,7 +39,7 @@ namespace Practice1.Tests
             {
                 form.Call("jingquexiajia_Click");
                 form.Get<TextBox>("textBox_HuoQu_BaoBeiLianJie").Text = OwnItem;
-                form.Run("button1_Click", "bw_HuoQu");
+                form.Run("button_HuoQu_HuoQuBaoBeiXinXi_Click", "bw_HuoQu");
 
                 ListView rows = form.Get<ListView>("listView_HuoQu");
                 Assert.Equal(Enumerable.Repeat("连衣裙", 7), Column(rows, 1));
@@ -62,13 +62,13 @@ namespace Practice1.Tests
                 AddKeyword(form, "连衣裙");
                 AddKeyword(form, "手套");
                 form.Get<TextBox>("textBox_ChaXun_ChaXun").Text = "2";
-                form.Run("button1_Click_1", "bw_ChaXun");
+                form.Run("button_ChaXun_RenQi_Click", "bw_ChaXun");
 
                 // 51 items match 连衣裙 and the own item is the least popular: page 2, place 7.
                 Assert.Equal(new[] { "2页7位", "未搜索到当前排名" }, Column(form.Get<ListView>("listView_ChaXun"), 2));
 
                 // A keyword whose search keeps failing is tried once more, then the query ends.
-                RunUnreachable(form, "button1_Click_1", "bw_ChaXun");
+                RunUnreachable(form, "button_ChaXun_RenQi_Click", "bw_ChaXun");
             }
         }
 
@@ -81,7 +81,7 @@ namespace Practice1.Tests
                 AddKeyword(form, "衬衫");
                 form.Get<TextBox>("textBox_ChaXun_ChaXun").Text = "1";
                 form.Call("button_ChaXun_Next_Click");
-                form.Run("button1_Click_3", "bw_XuanZe");
+                form.Run("button_ChaXunHuoQu_Click", "bw_XuanZe");
 
                 TabPage keywordTab = form.Get<TabControl>("tabControl_XuanZe").TabPages.Cast<TabPage>().Single();
                 Assert.Equal("衬衫", keywordTab.Text);
@@ -115,7 +115,7 @@ namespace Practice1.Tests
         {
             using (MainForm form = Form.Shown())
             {
-                form.Call("button3_Click");
+                form.Call("biaotiyouhua_Click");
                 form.Get<TextBox>("textBox_baobeiyinliu").Text = OwnItem;
                 form.Run("button_BaoBeiYiLiu_YiJian_Click", "bwyinliu");
 
@@ -130,7 +130,7 @@ namespace Practice1.Tests
         {
             using (MainForm form = Form.Shown())
             {
-                form.Call("button3_Click");
+                form.Call("biaotiyouhua_Click");
                 ListView words = form.Get<ListView>("listView_DianPuZuanShiCi");
                 foreach (var row in new[] { new[] { "风衣", "0.60" }, new[] { "毛衣", "0.60" }, new[] { "围巾", "0.80" }, new[] { "手套", "0.60" }, new[] { "衬衫", "0.90" } })
                     words.Items.Add(new ListViewItem(new[] { row[0], row[1], "未获取", "未获取" }));
@@ -157,7 +157,7 @@ namespace Practice1.Tests
         {
             using (MainForm form = Form.Shown())
             {
-                form.Call("button3_Click");
+                form.Call("biaotiyouhua_Click");
                 ListView words = form.Get<ListView>("listView_DianPuZuanShiCi");
                 foreach (string word in new[] { "连衣裙", "风衣", "衬衫" })
                     words.Items.Add(new ListViewItem(new[] { word, "0.5", "1", "是" }) { Checked = word != "风衣" });
