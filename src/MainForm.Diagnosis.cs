@@ -680,9 +680,9 @@ namespace Practice1
                                     }
                                     break;
                                 }
-                                string shijian1 = ((object)Area_jo["list"][zongci_Area]["day"]).ToString();
-                                string pv_times_AreaIP = ((object)Area_jo["list"][zongci_Area]["pv_times"]).ToString();
-                                string uv_times_AreaIP = ((object)Area_jo["list"][zongci_Area]["uv_times"]).ToString();
+                                string shijian1 = Area_jo["list"][zongci_Area]["day"].ToString();
+                                string pv_times_AreaIP = Area_jo["list"][zongci_Area]["pv_times"].ToString();
+                                string uv_times_AreaIP = Area_jo["list"][zongci_Area]["uv_times"].ToString();
                                 if (shijian1 == currentTime2.AddDays(-count_AreaIP).ToString("yyyy-MM-dd"))
                                 {
                                     houyuan2[count_AreaIP, 3 * lianjie_j_count] = Area_laiyuan[lianjie_j_count];
@@ -1015,14 +1015,14 @@ namespace Practice1
                             for (int return_Keyword1_Link_count = 1; return_Keyword1_Link_count < return_Keyword1_jiashu; return_Keyword1_Link_count++)
                             {
                                 SouSuoCiShL.Add(Keyword_Count2 = Keyword_Count2 + 1);
-                                SouSuoCiShL[Keyword_Count++] = ((object)return_Keyword1_token[return_Keyword1_Link_count]["keyword"]).ToString();
+                                SouSuoCiShL[Keyword_Count++] = return_Keyword1_token[return_Keyword1_Link_count]["keyword"].ToString();
                                 SouSuoCiShL.Add(Keyword_Count2 = Keyword_Count2 + 1);
-                                SouSuoCiShL[Keyword_Count++] = ((object)return_Keyword1_token[return_Keyword1_Link_count]["pv_times"]).ToString();
+                                SouSuoCiShL[Keyword_Count++] = return_Keyword1_token[return_Keyword1_Link_count]["pv_times"].ToString();
                                 SouSuoCiShL.Add(Keyword_Count2 = Keyword_Count2 + 1);
-                                SouSuoCiShL[Keyword_Count++] = ((object)return_Keyword1_token[return_Keyword1_Link_count]["total_page"]).ToString();
+                                SouSuoCiShL[Keyword_Count++] = return_Keyword1_token[return_Keyword1_Link_count]["total_page"].ToString();
                                 SouSuoCiShL.Add(Keyword_Count2 = Keyword_Count2 + 1);
-                                double Zong_Goods_Flow_ss = double.Parse(((object)return_Keyword1_token[return_Keyword1_Link_count]["ss_times"]).ToString());
-                                double Zong_Goods_Flow_ss2 = double.Parse(((object)return_Keyword1_token[return_Keyword1_Link_count]["ss2_times"]).ToString());
+                                double Zong_Goods_Flow_ss = double.Parse(return_Keyword1_token[return_Keyword1_Link_count]["ss_times"].ToString());
+                                double Zong_Goods_Flow_ss2 = double.Parse(return_Keyword1_token[return_Keyword1_Link_count]["ss2_times"].ToString());
                                 double Zong_Goods_Flow_ssc = Zong_Goods_Flow_ss2 / Zong_Goods_Flow_ss;
 
                                 SouSuoCiShL[Keyword_Count++] = (Zong_Goods_Flow_ssc).ToString();
@@ -1374,12 +1374,12 @@ namespace Practice1
                         Array.Resize(ref Store_GoodsName6, Store_count_AreaIP);
                         for (int Goods_i = 0; Goods_i < Goods_Flow_count; Goods_i++)
                         {
-                            string Goods_Id = ((object)Goods_Flow_token[Goods_i]["url_index"]).ToString();
+                            string Goods_Id = Goods_Flow_token[Goods_i]["url_index"].ToString();
                             Store_GoodsName5[Goods_i] = Goods_Id;
                             string Goods_Title;
                             try
                             {
-                                Goods_Title = ((object)Goods_Flow_token[Goods_i]["title"]).ToString();
+                                Goods_Title = Goods_Flow_token[Goods_i]["title"].ToString();
                                 Store_GoodsName6[Goods_i] = Goods_Title;
                             }
                             catch
@@ -1425,8 +1425,8 @@ namespace Practice1
                             {
                                 for (int Goods_Source_i = 0; Goods_Source_i < Goods_Source_count - 1; Goods_Source_i++)
                                 {
-                                    Store_GoodsName10[Store_count3_Goods_Flow++] = ((object)Goods_Source_token[Goods_Source_i]["name"]).ToString();
-                                    Store_GoodsName10[Store_count3_Goods_Flow++] = ((object)Goods_Source_token[Goods_Source_i]["landing_pv_times"]).ToString();
+                                    Store_GoodsName10[Store_count3_Goods_Flow++] = Goods_Source_token[Goods_Source_i]["name"].ToString();
+                                    Store_GoodsName10[Store_count3_Goods_Flow++] = Goods_Source_token[Goods_Source_i]["landing_pv_times"].ToString();
                                 }
                             }
                             if (worker.CancellationPending)

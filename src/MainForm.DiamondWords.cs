@@ -46,7 +46,7 @@ namespace Practice1
                     HttpWebResponse res = null;
                     HttpWebRequest SG = (HttpWebRequest)WebRequest.Create(loginurl);
                     SG.Method = "GET";
-                    res = (HttpWebResponse)(SG.GetResponse());
+                    res = (HttpWebResponse)SG.GetResponse();
                     StreamReader sr = new StreamReader(res.GetResponseStream(), Encoding.Default);
                     //在这里对接收到的页面内容进行处理
                     string str = sr.ReadToEnd();
@@ -74,8 +74,7 @@ namespace Practice1
                     // A keyword with no deal count found keeps 0 deals.
                     if (SS != "未获取到宝贝最低成交量")
                     {
-                        float PMc = float.Parse(SS);
-                        getZhuanShiCi[g] = PMc;
+                        getZhuanShiCi[g] = float.Parse(SS);
                     }
                 }
                 catch (System.Exception ex)
@@ -98,15 +97,13 @@ namespace Practice1
                 string n = "";
                 string[] ZuanShiCistring;
                 int k;
-                MethodInvoker p = null;
                 for (int sdf = 0; sdf < itemCount; sdf++)
                 {
-                    if (p == null) p = new MethodInvoker(delegate
+                    this.Invoke(new MethodInvoker(delegate
                     {
                         ListViewItem Items = listView_DianPuZuanShiCi.Items[sdf];
                         label_ZuanShiCi.Text = "正在计算" + Items.SubItems[0].Text + "";
-                    });
-                    this.Invoke(p);
+                    }));
                     this.Invoke(new MethodInvoker(new ThroughTrainState { owner = diamond, stringState = wordString, i = sdf }.ReadWord));
                     n = wordString.n;
                     n = n.Replace("%", "");
@@ -131,12 +128,11 @@ namespace Practice1
                     }
                 }
 
-                int ismax = (int)(itemCount);
                 // The threshold is the value at index count/5 of the sorted copy. With 10 items
                 // that is index 2, the third highest, so about the top fifth are marked 是. With
                 // fewer than 5 items the index is 0, and no value can be strictly greater than the
                 // maximum.
-                k = ismax / 5;
+                k = itemCount / 5;
                 float key = zonglianshuju[k];
                 ZuanShiCistring = new string[itemCount];
                 for (k = 0; k < itemCount; k++)
@@ -159,7 +155,6 @@ namespace Practice1
             {
                 MessageBox.Show(ex.Message);
             }
-            finally { }
         }
         #endregion
         private  void button_ZuanShiCi_Click(object sender, EventArgs e)
@@ -167,7 +162,7 @@ namespace Practice1
             this.button_ZuanShiCi.Enabled = false;
             // The work only starts when no other background worker is busy, because they share the
             // same list views and the same database.
-            if(!this.bwyinliu.IsBusy && !this.bwyinliu.IsBusy && !this.bw_ChaXun.IsBusy && !this.bw_HuoQu.IsBusy && !this.bw_QuanMianZhenDuan.IsBusy && !this.bw_XuanZe.IsBusy && !this.bw_ZuanShi.IsBusy)
+            if(!this.bwyinliu.IsBusy && !this.bw_ChaXun.IsBusy && !this.bw_HuoQu.IsBusy && !this.bw_QuanMianZhenDuan.IsBusy && !this.bw_XuanZe.IsBusy && !this.bw_ZuanShi.IsBusy)
             {
                 this.bw_ZuanShi.RunWorkerAsync();
             }else{
@@ -224,7 +219,7 @@ namespace Practice1
                         conn.Open();
                     }
                     DateTime dt = System.DateTime.Now;
-                    dt = dt.AddDays((-k));
+                    dt = dt.AddDays(-k);
                     string ukk = dt.ToString("yyyy_MM_dd");
                     // Each day has its own table, and its column names carry the same yyyy_MM_dd
                     // suffix. A day with no table throws, and the catch reports it.
@@ -243,7 +238,6 @@ namespace Practice1
             {
                 MessageBox.Show(ex.Message);
             }
-            finally { }
             #endregion
 
             string[] Keyword = new string[num],LPV = new string[num],AVD = new string[num],FKL = new string[num];
@@ -257,7 +251,7 @@ namespace Practice1
                         conn.Open();
                     }
                     DateTime dt = System.DateTime.Now;
-                    dt = dt.AddDays((-k));
+                    dt = dt.AddDays(-k);
                     string ukk = dt.ToString("yyyy_MM_dd");
                     cmd.CommandText = "SELECT [Keyword" + ukk + "],[Landing_Page_Views" + ukk + "],[The_Average_Visit_Depth" + ukk + "] FROM [" + ukk + "Keyword_Flow_Changes]";
                     OleDbDataReader odr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
@@ -376,7 +370,7 @@ namespace Practice1
                 SG = (HttpWebRequest)WebRequest.Create("http://api.linezing.com/=/view/itemsell/type/percent?days="+ FS.ToString("yyyy-MM-dd") + ".." + System.DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd") + "&dtype=m&sort=ipv&dir=desc&limit=50&offset=0&item=&_s=" + session + "====");
             }
             SG.Method = "GET";
-            HttpWebResponse res = (HttpWebResponse)(SG.GetResponse());
+            HttpWebResponse res = (HttpWebResponse)SG.GetResponse();
             StreamReader sr = new StreamReader(res.GetResponseStream());
             string str = sr.ReadToEnd();
             res.Close();

@@ -35,7 +35,7 @@ namespace Practice1
                 // Only the "id=" marker is stripped, so the rest of the pasted text is taken as
                 // the item id. Any failure here or in the request shows the same "enter a correct
                 // link" message and ends the work.
-                strid = strid2[0].ToString().Replace("id=", ""); ;
+                strid = strid2[0].Replace("id=", "");
                 bburl = "http://item.taobao.com/item.htm?id=" + strid;
                 myhttp = (HttpWebRequest)WebRequest.Create(bburl);
                 myhttp.Method = "GET";
@@ -106,7 +106,6 @@ namespace Practice1
                     strTime = strTime.Remove(10);
 
                     long lTime = long.Parse(strTime);//要转换的时间戳
-                    DateTime dt = DateTime.MinValue;
                     // The epoch is converted to local time first, so the added seconds give a
                     // local date and time.
                     DateTime dt_1970 = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1));
@@ -135,17 +134,16 @@ namespace Practice1
             }
             mybaobeiid = strid;
 
-            int dotadotanumber = 7;
+            int daycount = 7;
             int zhi = 1;
-            int[] meiyigegeshu = new int[7];
-            HttpWebRequest myhttp111 = null;
-            HttpWebResponse myres111 = null;
+            HttpWebRequest dayhttp = null;
+            HttpWebResponse dayres = null;
             string dd = "";
             ListViewItem items = null;
 
             // Fetches one report per day, from yesterday (mnn = 0) back to seven days ago (mnn =
             // 6). Rows from every day are appended to the same list.
-            for (int mnn = 0; mnn < dotadotanumber; mnn++)
+            for (int mnn = 0; mnn < daycount; mnn++)
             {
                 if (worker.CancellationPending)
                 {
@@ -158,9 +156,9 @@ namespace Practice1
 
                 // The date is sent as yyyy-MM-dd. The item id and the stored session value go in
                 // the query string as they are.
-                myhttp111 = (HttpWebRequest)WebRequest.Create("http://api.linezing.com/=/view/standard/search/itemkey?date=" + dd + "&item=" + strid + "&_s=" + session + "====");
-                myhttp111.Method = "GET";
-                myres111 = (HttpWebResponse)myhttp111.GetResponse();
+                dayhttp = (HttpWebRequest)WebRequest.Create("http://api.linezing.com/=/view/standard/search/itemkey?date=" + dd + "&item=" + strid + "&_s=" + session + "====");
+                dayhttp.Method = "GET";
+                dayres = (HttpWebResponse)dayhttp.GetResponse();
                 // The column order here fixes the order of the sub-items after the row-number
                 // column. The names must match the keys in each "list" entry.
                 string[] gds = new string[13]
@@ -181,11 +179,10 @@ namespace Practice1
             };
                 // The JSON reply is read with the StreamReader default (UTF-8) and must be an
                 // object with a "list" array.
-                StreamReader sr1111 = new StreamReader(myres111.GetResponseStream());
-                string resultStrings3 = sr1111.ReadToEnd();
-                myres111.Close();
-                string resultStrings2 = resultStrings3;
-                JObject obj = (JObject)JsonConvert.DeserializeObject(resultStrings2);
+                StreamReader daysr = new StreamReader(dayres.GetResponseStream());
+                string resultStrings3 = daysr.ReadToEnd();
+                dayres.Close();
+                JObject obj = (JObject)JsonConvert.DeserializeObject(resultStrings3);
 
                 JToken one = obj["list"];
                 int geshu = one.Count();      //数据的个数
@@ -203,7 +200,7 @@ namespace Practice1
                         Invoke(new MethodInvoker(() => { mynum = listView_HuoQu.Items.Count; }));
                         zhi = mynum + 1;
                         items = new ListViewItem(zhi.ToString());
-                        for (int m = 0; m < 13; m++)
+                        for (int m = 0; m < gds.Length; m++)
                         {
                             items.SubItems.Add(one[k][gds[m]].ToString());
                         }
@@ -314,8 +311,7 @@ namespace Practice1
         {
             if (checkBox_SheZhi_0.Checked == true)
             {
-                Color red = Color.Red;
-                checkBox_SheZhi_0.ForeColor = red;
+                checkBox_SheZhi_0.ForeColor = Color.Red;
 
                 // listView_KaWei_Center must already hold these items. With fewer items the
                 // indexer throws.
@@ -327,8 +323,7 @@ namespace Practice1
             }
             else
             {
-                Color black = Color.Black;
-                checkBox_SheZhi_0.ForeColor = black;
+                checkBox_SheZhi_0.ForeColor = Color.Black;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -342,8 +337,7 @@ namespace Practice1
         {
             if (checkBox_SheZhi_1.Checked == true)
             {
-                Color red = Color.Red;
-                checkBox_SheZhi_1.ForeColor = red;
+                checkBox_SheZhi_1.ForeColor = Color.Red;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -353,8 +347,7 @@ namespace Practice1
             }
             else
             {
-                Color black = Color.Black;
-                checkBox_SheZhi_1.ForeColor = black;
+                checkBox_SheZhi_1.ForeColor = Color.Black;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -368,8 +361,7 @@ namespace Practice1
         {
             if (checkBox_SheZhi_2.Checked == true)
             {
-                Color red = Color.Red;
-                checkBox_SheZhi_2.ForeColor = red;
+                checkBox_SheZhi_2.ForeColor = Color.Red;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -379,8 +371,7 @@ namespace Practice1
             }
             else
             {
-                Color black = Color.Black;
-                checkBox_SheZhi_2.ForeColor = black;
+                checkBox_SheZhi_2.ForeColor = Color.Black;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -394,8 +385,7 @@ namespace Practice1
         {
             if (checkBox_SheZhi_3.Checked == true)
             {
-                Color red = Color.Red;
-                checkBox_SheZhi_3.ForeColor = red;
+                checkBox_SheZhi_3.ForeColor = Color.Red;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -405,8 +395,7 @@ namespace Practice1
             }
             else
             {
-                Color black = Color.Black;
-                checkBox_SheZhi_3.ForeColor = black;
+                checkBox_SheZhi_3.ForeColor = Color.Black;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -420,8 +409,7 @@ namespace Practice1
         {
             if (checkBox_SheZhi_4.Checked == true)
             {
-                Color red = Color.Red;
-                checkBox_SheZhi_4.ForeColor = red;
+                checkBox_SheZhi_4.ForeColor = Color.Red;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -431,8 +419,7 @@ namespace Practice1
             }
             else
             {
-                Color black = Color.Black;
-                checkBox_SheZhi_4.ForeColor = black;
+                checkBox_SheZhi_4.ForeColor = Color.Black;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -446,8 +433,7 @@ namespace Practice1
         {
             if (checkBox_SheZhi_5.Checked == true)
             {
-                Color red = Color.Red;
-                checkBox_SheZhi_5.ForeColor = red;
+                checkBox_SheZhi_5.ForeColor = Color.Red;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -457,8 +443,7 @@ namespace Practice1
             }
             else
             {
-                Color black = Color.Black;
-                checkBox_SheZhi_5.ForeColor = black;
+                checkBox_SheZhi_5.ForeColor = Color.Black;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -472,8 +457,7 @@ namespace Practice1
         {
             if (checkBox_SheZhi_6.Checked == true)
             {
-                Color red = Color.Red;
-                checkBox_SheZhi_6.ForeColor = red;
+                checkBox_SheZhi_6.ForeColor = Color.Red;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -483,8 +467,7 @@ namespace Practice1
             }
             else
             {
-                Color black = Color.Black;
-                checkBox_SheZhi_6.ForeColor = black;
+                checkBox_SheZhi_6.ForeColor = Color.Black;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -498,8 +481,7 @@ namespace Practice1
         {
             if (checkBox_SheZhi_7.Checked == true)
             {
-                Color red = Color.Red;
-                checkBox_SheZhi_7.ForeColor = red;
+                checkBox_SheZhi_7.ForeColor = Color.Red;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -509,8 +491,7 @@ namespace Practice1
             }
             else
             {
-                Color black = Color.Black;
-                checkBox_SheZhi_7.ForeColor = black;
+                checkBox_SheZhi_7.ForeColor = Color.Black;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -524,8 +505,7 @@ namespace Practice1
         {
             if (checkBox_SheZhi_8.Checked == true)
             {
-                Color red = Color.Red;
-                checkBox_SheZhi_8.ForeColor = red;
+                checkBox_SheZhi_8.ForeColor = Color.Red;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -535,8 +515,7 @@ namespace Practice1
             }
             else
             {
-                Color black = Color.Black;
-                checkBox_SheZhi_8.ForeColor = black;
+                checkBox_SheZhi_8.ForeColor = Color.Black;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -553,8 +532,7 @@ namespace Practice1
         {
             if (checkBox_SheZhi_14.Checked == true)
             {
-                Color red = Color.Red;
-                checkBox_SheZhi_14.ForeColor = red;
+                checkBox_SheZhi_14.ForeColor = Color.Red;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -564,8 +542,7 @@ namespace Practice1
             }
             else
             {
-                Color black = Color.Black;
-                checkBox_SheZhi_14.ForeColor = black;
+                checkBox_SheZhi_14.ForeColor = Color.Black;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -579,8 +556,7 @@ namespace Practice1
         {
             if (checkBox_SheZhi_13.Checked == true)
             {
-                Color red = Color.Red;
-                checkBox_SheZhi_13.ForeColor = red;
+                checkBox_SheZhi_13.ForeColor = Color.Red;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -590,8 +566,7 @@ namespace Practice1
             }
             else
             {
-                Color black = Color.Black;
-                checkBox_SheZhi_13.ForeColor = black;
+                checkBox_SheZhi_13.ForeColor = Color.Black;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -605,8 +580,7 @@ namespace Practice1
         {
             if (checkBox_SheZhi_12.Checked == true)
             {
-                Color red = Color.Red;
-                checkBox_SheZhi_12.ForeColor = red;
+                checkBox_SheZhi_12.ForeColor = Color.Red;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -616,8 +590,7 @@ namespace Practice1
             }
             else
             {
-                Color black = Color.Black;
-                checkBox_SheZhi_12.ForeColor = black;
+                checkBox_SheZhi_12.ForeColor = Color.Black;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -631,8 +604,7 @@ namespace Practice1
         {
             if (checkBox_SheZhi_11.Checked == true)
             {
-                Color red = Color.Red;
-                checkBox_SheZhi_11.ForeColor = red;
+                checkBox_SheZhi_11.ForeColor = Color.Red;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -642,8 +614,7 @@ namespace Practice1
             }
             else
             {
-                Color black = Color.Black;
-                checkBox_SheZhi_11.ForeColor = black;
+                checkBox_SheZhi_11.ForeColor = Color.Black;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -657,8 +628,7 @@ namespace Practice1
         {
             if (checkBox_SheZhi_10.Checked == true)
             {
-                Color red = Color.Red;
-                checkBox_SheZhi_10.ForeColor = red;
+                checkBox_SheZhi_10.ForeColor = Color.Red;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -668,8 +638,7 @@ namespace Practice1
             }
             else
             {
-                Color black = Color.Black;
-                checkBox_SheZhi_10.ForeColor = black;
+                checkBox_SheZhi_10.ForeColor = Color.Black;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -683,8 +652,7 @@ namespace Practice1
         {
             if (checkBox_SheZhi_9.Checked == true)
             {
-                Color red = Color.Red;
-                checkBox_SheZhi_9.ForeColor = red;
+                checkBox_SheZhi_9.ForeColor = Color.Red;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -694,8 +662,7 @@ namespace Practice1
             }
             else
             {
-                Color black = Color.Black;
-                checkBox_SheZhi_9.ForeColor = black;
+                checkBox_SheZhi_9.ForeColor = Color.Black;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -709,8 +676,7 @@ namespace Practice1
         {
             if (checkBox_SheZhi_15.Checked == true)
             {
-                Color red = Color.Red;
-                checkBox_SheZhi_15.ForeColor = red;
+                checkBox_SheZhi_15.ForeColor = Color.Red;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -720,8 +686,7 @@ namespace Practice1
             }
             else
             {
-                Color black = Color.Black;
-                checkBox_SheZhi_15.ForeColor = black;
+                checkBox_SheZhi_15.ForeColor = Color.Black;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -735,8 +700,7 @@ namespace Practice1
         {
             if (checkBox_SheZhi_16.Checked == true)
             {
-                Color red = Color.Red;
-                checkBox_SheZhi_16.ForeColor = red;
+                checkBox_SheZhi_16.ForeColor = Color.Red;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -746,8 +710,7 @@ namespace Practice1
             }
             else
             {
-                Color black = Color.Black;
-                checkBox_SheZhi_16.ForeColor = black;
+                checkBox_SheZhi_16.ForeColor = Color.Black;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -761,8 +724,7 @@ namespace Practice1
         {
             if (checkBox_SheZhi_17.Checked == true)
             {
-                Color red = Color.Red;
-                checkBox_SheZhi_17.ForeColor = red;
+                checkBox_SheZhi_17.ForeColor = Color.Red;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -772,8 +734,7 @@ namespace Practice1
             }
             else
             {
-                Color black = Color.Black;
-                checkBox_SheZhi_17.ForeColor = black;
+                checkBox_SheZhi_17.ForeColor = Color.Black;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -787,8 +748,7 @@ namespace Practice1
         {
             if (checkBox_SheZhi_18.Checked == true)
             {
-                Color red = Color.Red;
-                checkBox_SheZhi_18.ForeColor = red;
+                checkBox_SheZhi_18.ForeColor = Color.Red;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -798,8 +758,7 @@ namespace Practice1
             }
             else
             {
-                Color black = Color.Black;
-                checkBox_SheZhi_18.ForeColor = black;
+                checkBox_SheZhi_18.ForeColor = Color.Black;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -813,8 +772,7 @@ namespace Practice1
         {
             if (checkBox_SheZhi_19.Checked == true)
             {
-                Color red = Color.Red;
-                checkBox_SheZhi_19.ForeColor = red;
+                checkBox_SheZhi_19.ForeColor = Color.Red;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -824,8 +782,7 @@ namespace Practice1
             }
             else
             {
-                Color black = Color.Black;
-                checkBox_SheZhi_19.ForeColor = black;
+                checkBox_SheZhi_19.ForeColor = Color.Black;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -839,8 +796,7 @@ namespace Practice1
         {
             if (checkBox_SheZhi_20.Checked == true)
             {
-                Color red = Color.Red;
-                checkBox_SheZhi_20.ForeColor = red;
+                checkBox_SheZhi_20.ForeColor = Color.Red;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -850,8 +806,7 @@ namespace Practice1
             }
             else
             {
-                Color black = Color.Black;
-                checkBox_SheZhi_20.ForeColor = black;
+                checkBox_SheZhi_20.ForeColor = Color.Black;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -865,8 +820,7 @@ namespace Practice1
         {
             if (checkBox_SheZhi_21.Checked == true)
             {
-                Color red = Color.Red;
-                checkBox_SheZhi_21.ForeColor = red;
+                checkBox_SheZhi_21.ForeColor = Color.Red;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -876,8 +830,7 @@ namespace Practice1
             }
             else
             {
-                Color black = Color.Black;
-                checkBox_SheZhi_21.ForeColor = black;
+                checkBox_SheZhi_21.ForeColor = Color.Black;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -891,8 +844,7 @@ namespace Practice1
         {
             if (checkBox_SheZhi_22.Checked == true)
             {
-                Color red = Color.Red;
-                checkBox_SheZhi_22.ForeColor = red;
+                checkBox_SheZhi_22.ForeColor = Color.Red;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -902,8 +854,7 @@ namespace Practice1
             }
             else
             {
-                Color black = Color.Black;
-                checkBox_SheZhi_22.ForeColor = black;
+                checkBox_SheZhi_22.ForeColor = Color.Black;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -921,8 +872,7 @@ namespace Practice1
         {
             if (checkBox_SheZhi_23.Checked == true)
             {
-                Color red = Color.Red;
-                checkBox_SheZhi_23.ForeColor = red;
+                checkBox_SheZhi_23.ForeColor = Color.Red;
 
                 for (int i = 0; i < 4; i++)
                 {
@@ -932,8 +882,7 @@ namespace Practice1
             }
             else
             {
-                Color black = Color.Black;
-                checkBox_SheZhi_23.ForeColor = black;
+                checkBox_SheZhi_23.ForeColor = Color.Black;
 
                 for (int i = 0; i < 4; i++)
                 {

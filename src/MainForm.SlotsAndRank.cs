@@ -654,10 +654,10 @@ namespace Practice1
 
                         request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(baobeipipeiurl);
 
-                        response = ((System.Net.HttpWebResponse)(request.GetResponse()));
+                        response = (System.Net.HttpWebResponse)request.GetResponse();
 
 
-                        System.IO.StreamReader SR = new System.IO.StreamReader((response.GetResponseStream()));
+                        System.IO.StreamReader SR = new System.IO.StreamReader(response.GetResponseStream());
 
                         string ss = SR.ReadToEnd();
                         response.Close();
@@ -866,7 +866,7 @@ namespace Practice1
                 loginurl2 = DateTime.Now.AddDays(-1 - dijitian).ToString("yyyy-MM-dd");
                 request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create("http://api.linezing.com/=/view/standard/search/itemkey?date=" + loginurl2 + "&item=" + id + "&_s=" + session + "====");
                 request.Method = "GET";
-                response = ((System.Net.HttpWebResponse)(request.GetResponse()));
+                response = (System.Net.HttpWebResponse)request.GetResponse();
                 SR = new System.IO.StreamReader(response.GetResponseStream());
                 string json = SR.ReadToEnd();
                 response.Close();

@@ -534,7 +534,7 @@ namespace Practice1
             public int i;
             public void ReadWord()
             {
-                stringState.n = owner.form.listView_DianPuZuanShiCi.Items[i].SubItems[1].Text.ToString();
+                stringState.n = owner.form.listView_DianPuZuanShiCi.Items[i].SubItems[1].Text;
             }
         }
 
@@ -569,18 +569,18 @@ namespace Practice1
                     {
                         if (ad2 < 30)
                         {
-                            kk = int.Parse(owner.form.score.Text.ToString()) - 20;
+                            kk = int.Parse(owner.form.score.Text) - 20;
                             owner.form.score.Text = kk.ToString();
                         }
                         else
                         {
-                            kk = int.Parse(owner.form.score.Text.ToString()) - 12;
+                            kk = int.Parse(owner.form.score.Text) - 12;
                             owner.form.score.Text = kk.ToString();
                         }
                     }
                     else
                     {
-                        kk = int.Parse(owner.form.score.Text.ToString()) - 5;
+                        kk = int.Parse(owner.form.score.Text) - 5;
                         owner.form.score.Text = kk.ToString();
                     }
 
@@ -618,18 +618,18 @@ namespace Practice1
                     {
                         if (h2 < 20)
                         {
-                            kk = int.Parse(owner.form.score.Text.ToString()) - 20;
+                            kk = int.Parse(owner.form.score.Text) - 20;
                             owner.form.score.Text = kk.ToString();
                         }
                         else
                         {
-                            kk = int.Parse(owner.form.score.Text.ToString()) - 12;
+                            kk = int.Parse(owner.form.score.Text) - 12;
                             owner.form.score.Text = kk.ToString();
                         }
                     }
                     else
                     {
-                        kk = int.Parse(owner.form.score.Text.ToString()) - 5;
+                        kk = int.Parse(owner.form.score.Text) - 5;
                         owner.form.score.Text = kk.ToString();
                     }
 
@@ -663,18 +663,18 @@ namespace Practice1
                     {
                         if (h2 < 14)
                         {
-                            kk = int.Parse(form.score.Text.ToString()) - 20;
+                            kk = int.Parse(form.score.Text) - 20;
                             form.score.Text = kk.ToString();
                         }
                         else
                         {
-                            kk = int.Parse(form.score.Text.ToString()) - 12;
+                            kk = int.Parse(form.score.Text) - 12;
                             form.score.Text = kk.ToString();
                         }
                     }
                     else
                     {
-                        kk = int.Parse(form.score.Text.ToString()) - 5;
+                        kk = int.Parse(form.score.Text) - 5;
                         form.score.Text = kk.ToString();
                     }
 
@@ -717,7 +717,7 @@ namespace Practice1
             {
 
                 owner.form.tabpage = new TabPage();
-                owner.form.tabpage.Text = owner.form.listView_DianPuZuanShiCi.CheckedItems[kcount].SubItems[0].Text.ToString();
+                owner.form.tabpage.Text = owner.form.listView_DianPuZuanShiCi.CheckedItems[kcount].SubItems[0].Text;
                 ImageList imgList = new ImageList();
                 imgList.ImageSize = new Size(1, 40);
                 owner.form.lv1.SmallImageList = imgList;
@@ -740,7 +740,7 @@ namespace Practice1
                 ListViewItem items7 = new ListViewItem("该关键词暂无推荐");
                 owner.form.lv1.Items.Add(items7);
                 owner.form.tabpage = new TabPage();
-                owner.form.tabpage.Text = owner.form.listView_DianPuZuanShiCi.CheckedItems[kcount].SubItems[0].Text.ToString();
+                owner.form.tabpage.Text = owner.form.listView_DianPuZuanShiCi.CheckedItems[kcount].SubItems[0].Text;
                 ImageList imgList = new ImageList();
                 imgList.ImageSize = new Size(1, 40);
                 owner.form.lv1.SmallImageList = imgList;
@@ -762,7 +762,7 @@ namespace Practice1
             public string bbkeyword;
             public void ReadKeyword()
             {
-                bbkeyword = owner.form.listView_DianPuZuanShiCi.CheckedItems[tabState.kcount].SubItems[0].Text.ToString();
+                bbkeyword = owner.form.listView_DianPuZuanShiCi.CheckedItems[tabState.kcount].SubItems[0].Text;
             }
         }
 

@@ -90,17 +90,15 @@ namespace Practice1
                             listView_XuanZe.Items.Clear();
                             ListViewItem myItem1 = new ListViewItem();
                             int i=1;
-                            foreach (var item1 in listView_ChaXun.CheckedItems)
+                            foreach (ListViewItem allitem1 in listView_ChaXun.CheckedItems)
                             {
-                                ListViewItem allitem1=(ListViewItem)item1;
                                 myItem1 = new ListViewItem(i.ToString());
                                 myItem1.SubItems.Add(allitem1.SubItems[1].Text);
                                 listView_XuanZe.Items.Add(myItem1);
                                 i++;
                             }
-                            foreach(var item in listView_XuanZe.Items)
+                            foreach (ListViewItem allitem in listView_XuanZe.Items)
                             {
-                                 ListViewItem allitem=(ListViewItem)item;
                                  allitem.Checked = true;
                             }
                         }
@@ -139,9 +137,8 @@ namespace Practice1
                                 int i,j;
                                 string mystring;
 
-                                foreach (var item1 in listView_XuanZe.CheckedItems)
+                                foreach (ListViewItem allitem1 in listView_XuanZe.CheckedItems)
                                 {
-                                    ListViewItem allitem1=(ListViewItem)item1;
                                      mystring=allitem1.SubItems[1].Text+" 、 ";//获取选择的关键词 
                                     richTextBox_KaWei.Text+=mystring;
                                 }
@@ -211,9 +208,8 @@ namespace Practice1
 
                                 richTextBox_PiPei.Clear();
                                 string mystring;
-                                foreach (var item1 in listView_XuanZe.CheckedItems)
+                                foreach (ListViewItem allitem1 in listView_XuanZe.CheckedItems)
                                 {
-                                    ListViewItem allitem1=(ListViewItem)item1;
                                      mystring=allitem1.SubItems[1].Text+"\n\n";
                                     richTextBox_PiPei.Text+=mystring;
                                 }
@@ -586,8 +582,7 @@ namespace Practice1
                         {
                            
                             ListViewItem item=new ListViewItem(reader3.GetName(j));
-                            string test=reader3[j].ToString();
-                            item.SubItems.Add(test);
+                            item.SubItems.Add(reader3[j].ToString());
                             listView_BianHua_Dianpu.Items.Add(item);
                             
                         }

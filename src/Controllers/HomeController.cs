@@ -64,7 +64,6 @@ namespace Practice1.Controllers
             ue.Patients.Add(pa);
             ue.SaveChanges();
             Session["DoctorId"] = pa.DoctorID;
-            Database1Entities10 ad = new Database1Entities10();
             return View();
         }
         public ActionResult AddH()
