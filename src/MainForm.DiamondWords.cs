@@ -16,7 +16,7 @@ namespace Practice1
 {
     public partial class MainForm : DevComponents.DotNetBar.Office2007Form
     {
-        #region "字钻次获取"
+        #region "钻石词获取"
         private void bw_ZuanShi_DoWork(object sender, DoWorkEventArgs e)
         {
             float[] getZhuanShiCi = new float[listView_DianPuZuanShiCi.Items.Count];
@@ -97,33 +97,33 @@ namespace Practice1
                 string n = "";
                 string[] ZuanShiCistring;
                 int k;
-                for (int sdf = 0; sdf < itemCount; sdf++)
+                for (int j = 0; j < itemCount; j++)
                 {
                     this.Invoke(new MethodInvoker(delegate
                     {
-                        ListViewItem Items = listView_DianPuZuanShiCi.Items[sdf];
+                        ListViewItem Items = listView_DianPuZuanShiCi.Items[j];
                         label_ZuanShiCi.Text = "正在计算" + Items.SubItems[0].Text + "";
                     }));
-                    this.Invoke(new MethodInvoker(new ThroughTrainState { owner = diamond, stringState = wordString, i = sdf }.ReadWord));
+                    this.Invoke(new MethodInvoker(new ThroughTrainState { owner = diamond, stringState = wordString, i = j }.ReadWord));
                     n = wordString.n;
                     n = n.Replace("%", "");
-                    zongshuju[sdf] = float.Parse(n);    //百分比
+                    zongshuju[j] = float.Parse(n);    //百分比
                     // Adding 1 to the sales count keeps the divisor from being zero when a keyword
                     // has no sales. For example, a ratio of 4.5 with 2 sales gives 4.5 / 3 = 1.5.
-                    zonglian[sdf] = zongshuju[sdf] / (getZhuanShiCi[sdf] + 1);
-                    zonglianshuju[sdf] = zonglian[sdf];
+                    zonglian[j] = zongshuju[j] / (getZhuanShiCi[j] + 1);
+                    zonglianshuju[j] = zonglian[j];
                 }
                 // This sorts a copy into descending order so that zonglian keeps the list order
                 // and can still be matched to its ListView row by index.
                 for (int g = 1; g < itemCount; g++)
                 {
-                    for (int sdf = 0; sdf < itemCount - g; sdf++)
+                    for (int j = 0; j < itemCount - g; j++)
                     {
-                        if (zonglianshuju[sdf] < zonglianshuju[sdf + 1])
+                        if (zonglianshuju[j] < zonglianshuju[j + 1])
                         {
-                            float temp = zonglianshuju[sdf];
-                            zonglianshuju[sdf] = zonglianshuju[sdf + 1];
-                            zonglianshuju[sdf + 1] = temp;
+                            float temp = zonglianshuju[j];
+                            zonglianshuju[j] = zonglianshuju[j + 1];
+                            zonglianshuju[j + 1] = temp;
                         }
                     }
                 }
