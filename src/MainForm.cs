@@ -5,22 +5,22 @@ using System.ComponentModel;
 namespace Practice1
 {
 
-    public                                                                      partial class MainForm                                   :DevComponents.DotNetBar.Office2007Form
-                                                                                {
+    public partial class MainForm : DevComponents.DotNetBar.Office2007Form
+    {
 
 
         //===================================选择界面按钮===================================//
         /// <summary>
         /// 选项界面的下一步按钮
         /// </summary>
-        private void button_XuanZe_Next_Click(                           object sender,        EventArgs e)
+        private void button_XuanZe_Next_Click(object sender, EventArgs e)
                      {
 
                          //如果当前有任务进行中 那么弹出对话框提示 
-                         if( bw_XuanZe                                          .IsBusy == true)
+                         if( bw_XuanZe.IsBusy == true)
                          {
-                             MessageBox.Show(                          "正在获取下架时间，请稍候...");
-                             tabControl                                 .SelectedTab = tab_XuanZe;
+                             MessageBox.Show("正在获取下架时间，请稍候...");
+                             tabControl.SelectedTab = tab_XuanZe;
 
                          }
 
@@ -53,7 +53,7 @@ namespace Practice1
         /// <summary>
         /// 获取界面的下一步 
         /// </summary>
-        private void button_HuoQu_Next_TabIndexChanged(         object sender,        EventArgs e)
+        private void button_HuoQu_Next_TabIndexChanged(object sender, EventArgs e)
                      {
 
                      }
@@ -70,12 +70,12 @@ namespace Practice1
         /// <summary>
         /// 查询界面的下一步按钮
         /// </summary>
-        private void button_ChaXun_Next_Click(                           object sender,        EventArgs e)
+        private void button_ChaXun_Next_Click(object sender, EventArgs e)
                      {
                                 //如果当前有任务进行中 那么弹出对话框提示 
-                         if( bw_ChaXun                                          .IsBusy == true)
+                         if( bw_ChaXun.IsBusy == true)
                          {
-                             MessageBox.Show(                          "正在查询关键词排名，请稍候...");
+                             MessageBox.Show("正在查询关键词排名，请稍候...");
                        
                          }
 
@@ -115,11 +115,11 @@ namespace Practice1
         /// <summary>
         /// 设置界面的下一步按钮
         /// </summary>
-        private void button_SheZhi_Next_Click(                           object sender,        EventArgs e)
+        private void button_SheZhi_Next_Click(object sender, EventArgs e)
                      {
-                          if( bw_XuanZe                                          .IsBusy == true)
+                          if( bw_XuanZe.IsBusy == true)
                          {
-                             MessageBox.Show(                          "下架时间正在获取中\n请稍候...");
+                             MessageBox.Show("下架时间正在获取中\n请稍候...");
                        
                          }
 
@@ -190,12 +190,12 @@ namespace Practice1
         /// <summary>
         /// 关键词界面的下一步按钮
         /// </summary>
-        private void button_KaWei_Next_Click(                       object sender,        EventArgs e)
+        private void button_KaWei_Next_Click(object sender, EventArgs e)
                      {
                                  //如果当前有任务进行中 那么弹出对话框提示 
-                         if( bw_XuanZe                                          .IsBusy == true)
+                         if( bw_XuanZe.IsBusy == true)
                          {
-                             MessageBox.Show(                          "正在获取下架时间...");
+                             MessageBox.Show("正在获取下架时间...");
                        
                          }
 
@@ -231,7 +231,7 @@ namespace Practice1
 
         //===================================匹配界面按钮===================================//
 
-        private void button_PiPei_QingChu_Click(                           object sender,        EventArgs e)
+        private void button_PiPei_QingChu_Click(object sender, EventArgs e)
                      {
                          richTextBox1_PiPei2.Clear();
 
@@ -240,7 +240,7 @@ namespace Practice1
 
         //===================================宝贝获取界面按钮===================================//
 
-        private void textBox_HuoQu_BaoBeiLianJie_TextChanged(                   object sender,        EventArgs e)
+        private void textBox_HuoQu_BaoBeiLianJie_TextChanged(object sender, EventArgs e)
                      {
                         label_ChaXun_State.Text="";
                          listView_ChaXun.Items.Clear();
@@ -252,7 +252,7 @@ namespace Practice1
         /// <summary>
         /// 手动查询框鼠标点击事件
         /// </summary>
-        private void textBox_ChaXun_ShouDongChaXun_MouseClick(                       object sender, MouseEventArgs e)
+        private void textBox_ChaXun_ShouDongChaXun_MouseClick(object sender, MouseEventArgs e)
                      {
                         // The placeholder text is cleared on the first click only while it is
                         // still present.
@@ -263,30 +263,30 @@ namespace Practice1
 
                      }
 
-        private void textBox_ChaXun_ShouDongChaXun_TextChanged(                      object sender,        EventArgs e)
+        private void textBox_ChaXun_ShouDongChaXun_TextChanged(object sender, EventArgs e)
                      {
 
                      }
                     // -------关键词按钮---------
 
-        private void tab_XuanZe_Click(                                  object sender,        EventArgs e)
+        private void tab_XuanZe_Click(object sender, EventArgs e)
                      {
 
                      }
 
 
-                     private void groupBox_SheZhi_SheZhi_Enter(                       object sender,        EventArgs e)
+                     private void groupBox_SheZhi_SheZhi_Enter(object sender, EventArgs e)
                      {
 
                      }
                 // -------设置按钮---------
 
-        private void tab_SheZhi_Click(                                  object sender,        EventArgs e)
+        private void tab_SheZhi_Click(object sender, EventArgs e)
                      {
 
                      }
 
-        private void yunbeifen_Click(                                   object sender,        EventArgs e)
+        private void yunbeifen_Click(object sender, EventArgs e)
                      {
                         // Other tabs are hidden first, then this tab is attached to the tab
                         // control so it can be selected.
@@ -296,7 +296,7 @@ namespace Practice1
 
                      }
 
-        private void radioButton11_CheckedChanged(                       object sender,        EventArgs e)
+        private void radioButton11_CheckedChanged(object sender, EventArgs e)
                      {
                                  button_XuanZeRiQi_FenXi.Enabled = true;
                          // Each date option sets a pair of dates one day apart. With this option,
@@ -309,7 +309,7 @@ namespace Practice1
 
                      }
 
-        private void radioButton8_CheckedChanged(                        object sender,        EventArgs e)
+        private void radioButton8_CheckedChanged(object sender, EventArgs e)
                      {
                          button_XuanZeRiQi_FenXi.Enabled = true;
                          // With this option, if today is the 10th, day is the 9th and yesterday is
@@ -320,7 +320,7 @@ namespace Practice1
                          yesterday1 = DateTime.Now.AddDays(-2).ToString("yyyy年MM月dd日");
                      }
 
-        private void radioButton9_CheckedChanged(                        object sender,        EventArgs e)
+        private void radioButton9_CheckedChanged(object sender, EventArgs e)
                      {
                          button_XuanZeRiQi_FenXi.Enabled = true;
                          day =       DateTime.Now.AddDays(-2).ToString("yyyy_MM_dd");
@@ -329,7 +329,7 @@ namespace Practice1
                          yesterday1 = DateTime.Now.AddDays(-3).ToString("yyyy年MM月dd日");
                      }
 
-        private void radioButton10_CheckedChanged(                      object sender,        EventArgs e)
+        private void radioButton10_CheckedChanged(object sender, EventArgs e)
                      {
                          button_XuanZeRiQi_FenXi.Enabled = true;
                          day =       DateTime.Now.AddDays(-3).ToString("yyyy_MM_dd");
@@ -338,12 +338,12 @@ namespace Practice1
                          yesterday1 = DateTime.Now.AddDays(-4).ToString("yyyy年MM月dd日");
                      }
 
-        private void label14_Click(                                     object sender,        EventArgs e)
+        private void label14_Click(object sender, EventArgs e)
                      {
 
                      }
 
-        private void radioButton12_CheckedChanged(                       object sender,        EventArgs e)
+        private void radioButton12_CheckedChanged(object sender, EventArgs e)
                      {
                          button_XuanZeRiQi_FenXi.Enabled = true;
                          day =       DateTime.Now.AddDays(-5).ToString("yyyy_MM_dd");
@@ -352,7 +352,7 @@ namespace Practice1
                          yesterday1 = DateTime.Now.AddDays(-6).ToString("yyyy年MM月dd日");
                    }
 
-        private void radioButton7_CheckedChanged(                        object sender,        EventArgs e)
+        private void radioButton7_CheckedChanged(object sender, EventArgs e)
                      {
                         
 
@@ -366,7 +366,7 @@ namespace Practice1
 
 // -------页面变化按钮---------
 
-        private void listView4_SelectedIndexChanged_1(                   object sender,        EventArgs e)
+        private void listView4_SelectedIndexChanged_1(object sender, EventArgs e)
                      {
 
                      }
@@ -374,7 +374,7 @@ namespace Practice1
         /// <summary>
         /// 比较按钮
         /// </summary>
-        private void button_XuanZeRiQi_FenXi_Click(                                    object sender,        EventArgs e)
+        private void button_XuanZeRiQi_FenXi_Click(object sender, EventArgs e)
                      {
                 // At least one date option must be selected; otherwise day and yesterday would not
                 // hold a chosen date pair.
@@ -618,17 +618,17 @@ namespace Practice1
                 
                      }//按钮结束
 
-        private void tab_DianPu_Click(                                  object sender,        EventArgs e)
+        private void tab_DianPu_Click(object sender, EventArgs e)
                      {
 
                      }
 
-        private void label_SheZhi_GaoFeng_Click(                         object sender,        EventArgs e)
+        private void label_SheZhi_GaoFeng_Click(object sender, EventArgs e)
                      {
 
                      }
 
-        private void checkBox_HuoQu_CheckedChanged(                       object sender,        EventArgs e)
+        private void checkBox_HuoQu_CheckedChanged(object sender, EventArgs e)
                      {
                          if (checkBox_HuoQu.Checked == true)
                          {
@@ -647,7 +647,7 @@ namespace Practice1
                          }
                      }
 
-        private void groupBox_HuoQu_Enter(                               object sender,        EventArgs e)
+        private void groupBox_HuoQu_Enter(object sender, EventArgs e)
                      {
 
                      }
@@ -659,7 +659,7 @@ namespace Practice1
         //=============================================================================//
 
 
-        private void button1_Click(                                    object sender,        EventArgs e)
+        private void button1_Click(object sender, EventArgs e)
                      {
                          button1.Enabled = false;
 
@@ -695,7 +695,7 @@ namespace Practice1
         /// <summary>
         /// 点击[路径优化]
         /// </summary>
-        private void button_Xia_Click(                                    object sender,        EventArgs e)
+        private void button_Xia_Click(object sender, EventArgs e)
                      {
 
                          HideTab();                         
@@ -706,7 +706,7 @@ namespace Practice1
         /// <summary>
         /// 点击[页面变化]
         /// </summary>
-        private void button5_Click(                                      object sender,        EventArgs e)
+        private void button5_Click(object sender, EventArgs e)
                      {
                           HideTab();
                           tab_DianPu2.Parent = tabControl;
@@ -714,20 +714,20 @@ namespace Practice1
 
                      }
 
-        private void buttonItem1_Click(     object sender, EventArgs e)
+        private void buttonItem1_Click(object sender, EventArgs e)
                      {
 
                      }
 
 
-        private void backgroundWorker1_DoWork(                  object sender,        DoWorkEventArgs e)
+        private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
                      {
                      }
 
         /// <summary>
         /// 进度条更新函数
         /// </summary>
-        private void bw_QuanMianZhenDuan_ProgressChanged(                             object sender,        ProgressChangedEventArgs e)
+        private void bw_QuanMianZhenDuan_ProgressChanged(object sender, ProgressChangedEventArgs e)
                      {
                          progressBar.Value = e.ProgressPercentage;
                      }
@@ -735,7 +735,7 @@ namespace Practice1
         /// <summary>
         /// 后台任务结束
         /// </summary>
-        private void bw_QuanMianZhenDuan_RunWorkerCompleted(                          object sender,        RunWorkerCompletedEventArgs e)
+        private void bw_QuanMianZhenDuan_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
                      {
                          if (e.Cancelled)
                          {
@@ -758,7 +758,7 @@ namespace Practice1
         /// <summary>
         /// 中断按钮
         /// </summary>
-        private void button6_Click(                                      object sender,        EventArgs e)
+        private void button6_Click(object sender, EventArgs e)
                      {
                          // If every worker is idle, this button starts the diagnosis instead of
                          // cancelling. Otherwise it requests cancellation of the diagnosis, even
@@ -777,7 +777,7 @@ namespace Practice1
         
 
 
-        private void tab_DianPu3_Click(                                 object sender,        EventArgs e)
+        private void tab_DianPu3_Click(object sender, EventArgs e)
                      {
 
                      }
@@ -787,7 +787,7 @@ namespace Practice1
         /// reurl. It has no timeout, so a page that never reaches that address keeps the loop
         /// spinning for good.
         /// </summary>
-        public                                                                                         void Judge                                             (System.Windows.Forms.WebBrowser ie,string reurl)
+        public void Judge(System.Windows.Forms.WebBrowser ie,string reurl)
                         {
                             // Application.DoEvents keeps the form responsive and lets the browser
                             // finish loading. It also lets other click handlers run inside this
@@ -797,7 +797,7 @@ namespace Practice1
                                 // IsBusy and ReadyState are both checked because either can report
                                 // finished before the other does. The address test keeps an
                                 // earlier page that is already loaded from ending the wait.
-                                if  ( ie.IsBusy==false         && 
+                                if  ( ie.IsBusy==false && 
                                       ie.ReadyState== System.Windows.Forms.WebBrowserReadyState.Complete  && 
                                       ie.Url.ToString().Contains(reurl))
                                             return;
@@ -810,7 +810,7 @@ namespace Practice1
         /// 一个参数的Judge
         /// </summary>
         /// <param name="ie"></param>
-        public                                                                                    void Judge                                             (System.Windows.Forms.WebBrowser ie)
+        public void Judge(System.Windows.Forms.WebBrowser ie)
                         {
                             while (true)
                             {
@@ -827,7 +827,7 @@ namespace Practice1
         /// </summary>
         /// <param name="ie">浏览器</param>
         /// <param name="times">等待次数</param>
-        public                                                                                      void Judge                                             (System.Windows.Forms.WebBrowser ie, int times)
+        public void Judge(System.Windows.Forms.WebBrowser ie, int times)
                         {
                             while (true)
                             {
