@@ -298,7 +298,7 @@ namespace Practice1
 
                     }
                     //初始化成0
-                    for (userD_laiyuan_count = 0; userD_laiyuan_count < 34; userD_laiyuan_count++)
+                    for (userD_laiyuan_count = 0; userD_laiyuan_count < store_Num.Length; userD_laiyuan_count++)
                     {
                         store_Num[userD_laiyuan_count] = "0";
                     }
@@ -391,7 +391,7 @@ namespace Practice1
                     int store_Num_all = 0;
                     //总和
                     int store_Num_all_count2;
-                    for (store_Num_all_count2 = 0; store_Num_all_count2 < 34; store_Num_all_count2++)
+                    for (store_Num_all_count2 = 0; store_Num_all_count2 < store_Num.Length; store_Num_all_count2++)
                     {
                         store_Num_all += Int32.Parse(store_Num[store_Num_all_count2]);
                         store_Num_all_count2++;
@@ -652,7 +652,7 @@ namespace Practice1
                     try
                     {
 
-                        for (lianjie_j_count = 0; lianjie_j_count < 35; lianjie_j_count++)
+                        for (lianjie_j_count = 0; lianjie_j_count < Area_laiyuan.Length; lianjie_j_count++)
                         {
                             myRequest = null;
                             myResponse = null;
@@ -703,9 +703,9 @@ namespace Practice1
                         count_AreaIP = 0;
                         while (count_AreaIP < 7)
                         {
-                            houyuan2[count_AreaIP, 3 * 35] = "总计";
-                            houyuan2[count_AreaIP, 3 * 35 + 1] = areashuzu[count_AreaIP, 0].ToString();
-                            houyuan2[count_AreaIP, 3 * 35 + 2] = chang_shu[count_AreaIP, 1].ToString();
+                            houyuan2[count_AreaIP, 3 * Area_laiyuan.Length] = "总计";
+                            houyuan2[count_AreaIP, 3 * Area_laiyuan.Length + 1] = areashuzu[count_AreaIP, 0].ToString();
+                            houyuan2[count_AreaIP, 3 * Area_laiyuan.Length + 2] = chang_shu[count_AreaIP, 1].ToString();
                             count_AreaIP++;
                         }
                     }

@@ -162,21 +162,21 @@ namespace Practice1
                 // The column order here fixes the order of the sub-items after the row-number
                 // column. The names must match the keys in each "list" entry.
                 string[] gds = new string[13]
-            {
-            "query",
-            "avg_search_rank",
-            "impression" ,
-                "click" ,
-                "click_rate"            ,
-                "landing_pv"            ,
-                "uv"        ,
-                "avg_session_pv"            ,
-                "bounce_rate"           ,
-                "direct_alipay_winner_num"          ,
-                "direct_alipay_auction_num" ,
-                "direct_alipay_trade_amt"           ,
-                "direct_alipay_convert"
-            };
+                {
+                    "query",
+                    "avg_search_rank",
+                    "impression",
+                    "click",
+                    "click_rate",
+                    "landing_pv",
+                    "uv",
+                    "avg_session_pv",
+                    "bounce_rate",
+                    "direct_alipay_winner_num",
+                    "direct_alipay_auction_num",
+                    "direct_alipay_trade_amt",
+                    "direct_alipay_convert"
+                };
                 // The JSON reply is read with the StreamReader default (UTF-8) and must be an
                 // object with a "list" array.
                 StreamReader daysr = new StreamReader(dayres.GetResponseStream());

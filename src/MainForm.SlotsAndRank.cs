@@ -850,10 +850,10 @@ namespace Practice1
 
 
 
-            int sss15 = 0;
+            int xuhao = 0;
 
             
-            string loginurl2 = "";
+            string riqi = "";
 
 
             for ( dijitian = 0; dijitian < i; dijitian++)
@@ -863,8 +863,8 @@ namespace Practice1
                     e.Cancel = true;
                     return;
                 }
-                loginurl2 = DateTime.Now.AddDays(-1 - dijitian).ToString("yyyy-MM-dd");
-                request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create("http://api.linezing.com/=/view/standard/search/itemkey?date=" + loginurl2 + "&item=" + id + "&_s=" + session + "====");
+                riqi = DateTime.Now.AddDays(-1 - dijitian).ToString("yyyy-MM-dd");
+                request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create("http://api.linezing.com/=/view/standard/search/itemkey?date=" + riqi + "&item=" + id + "&_s=" + session + "====");
                 request.Method = "GET";
                 response = (System.Net.HttpWebResponse)request.GetResponse();
                 SR = new System.IO.StreamReader(response.GetResponseStream());
@@ -875,23 +875,19 @@ namespace Practice1
                 int count = list.Count();
                   
                 string[] index = new string[] { "query", "avg_search_rank", "impression", "click", "click_rate", "landing_pv", "uv", "avg_session_pv", "bounce_rate", "direct_alipay_winner_num", "direct_alipay_auction_num", "direct_alipay_trade_amt", "direct_alipay_convert" };
-                 MethodInvoker methodinvok = null;
                  for (int m2 = 0; m2 < count; m2++)
                  {
-                     sss15 = sss15 + 1;
+                     xuhao = xuhao + 1;
 
-                     items = new System.Windows.Forms.ListViewItem(sss15.ToString());
+                     items = new System.Windows.Forms.ListViewItem(xuhao.ToString());
                      source.items = items;
                      this.Invoke((MethodInvoker)new ItemSourceRowState { owner = source, data = new ItemSourceDataState { list = list, index = index }, m = m2 }.AddSourceRow);
 
                     
-                     if (methodinvok == null)
-                         methodinvok = delegate
-                         {
-                             label_yinliu_tishi.Text = "获取完成";
-                         };
-
-                     this.Invoke(methodinvok);
+                     this.Invoke(new MethodInvoker(delegate
+                     {
+                         label_yinliu_tishi.Text = "获取完成";
+                     }));
                 }
   
             }

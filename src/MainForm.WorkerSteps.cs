@@ -460,7 +460,7 @@ namespace Practice1
             public int m;
             public void AddSourceRow()
             {
-                for (int j = 0; j < 13; j++)
+                for (int j = 0; j < data.index.Length; j++)
                 {
                     owner.items.SubItems.Add(data.list[m][data.index[j]].ToString());
                 }
