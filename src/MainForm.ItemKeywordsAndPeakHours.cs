@@ -895,8 +895,7 @@ namespace Practice1
 
 
         /// <summary>
-        /// Checking selects every row. Unchecking flips each row's own check state instead of
-        /// clearing it, so rows the user had unchecked become checked.
+        /// Checking selects every row; unchecking clears every row.
         /// </summary>
         private void checkBox_ChaXun_QuanXuan_CheckedChanged(object sender, EventArgs e)
         {

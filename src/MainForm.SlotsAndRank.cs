@@ -521,19 +521,19 @@ namespace Practice1
 
                                 if (page5[j] != 0)
                                 {
-                                        if (this.listView_KaWei_Center .Items[j * 4].SubItems[i + 1].Text == " ")
+                                        if (this.listView_KaWei_Center.Items[j * 4].SubItems[i + 1].Text == " ")
                                         {
                                             shuzhi = j.ToString() + "点 08 分";
                                             shuzhi2 = "星期 " + (i + 1).ToString() + "     " + shuzhi + "\n";
                                             richTextBox1_PiPei2.Text = richTextBox1_PiPei2.Text + shuzhi2;
                                         }
-                                        if (this.listView_KaWei_Center .Items[j * 4 + 1].SubItems[i + 1].Text == " ")
+                                        if (this.listView_KaWei_Center.Items[j * 4 + 1].SubItems[i + 1].Text == " ")
                                         {
                                             shuzhi = j.ToString() + "点 23分";
                                             shuzhi2 = "星期 " + (i + 1).ToString() + "     " + shuzhi + "\n";
                                             richTextBox1_PiPei2.Text = richTextBox1_PiPei2.Text + shuzhi2;
                                         }
-                                        if (this.listView_KaWei_Center .Items[j * 4 + 2].SubItems[i + 1].Text == " ")
+                                        if (this.listView_KaWei_Center.Items[j * 4 + 2].SubItems[i + 1].Text == " ")
                                         {
                                             shuzhi = j.ToString() + "点 38 分";
                                             shuzhi2 = "星期 " + (i + 1).ToString() + "     " + shuzhi + "\n";
@@ -585,16 +585,10 @@ namespace Practice1
             System.Net.HttpWebRequest request = null;
             System.Net.HttpWebResponse response = null;
 
-            string loginurl1 = "s";
             Invoke((MethodInvoker)delegate
             {
                 label_ChaXun_State.Text = "正在获取中,请稍候...";
 
-
-            });
-            this.Invoke((MethodInvoker)delegate
-            {
-                loginurl1 = "s";
 
             });
             sososo = (string)Invoke((Func<string>)(() => textBox_HuoQu_BaoBeiLianJie.Text));
@@ -675,23 +669,20 @@ namespace Practice1
                                     e.Cancel = true;
                                     return;
                                 }
-                                string loginurl = pipeimatch[loginnumber].Value;
+                                string nid = pipeimatch[loginnumber].Value;
 
-                                loginurl = loginurl.Replace("{\"nid\":\"", "");
-                                loginurl = loginurl.Replace("\"}", "");
+                                nid = nid.Replace("{\"nid\":\"", "");
+                                nid = nid.Replace("\"}", "");
 
 
-                                if (tempid == loginurl)
+                                if (tempid == nid)
                                 {
                                     if (bw_ChaXun.CancellationPending)
                                     {
                                         e.Cancel = true;
                                         return;
                                     }
-                                    string s1 = (i.ToString());
-                                    int i1 = loginnumber + 1;
-                                    string s2 = i1.ToString();
-                                    string s3 = s1 + "页" + s2 + "位";
+                                    string s3 = i + "页" + (loginnumber + 1) + "位";
 
                                     this.Invoke((MethodInvoker)new RankResultState { owner = rankQuery, rowState = rankRow, itemState = rankItem, s3 = s3 }.ShowRank);
 
