@@ -21,7 +21,7 @@ namespace Practice1
         {
             float[] getZhuanShiCi = new float[listView_DianPuZuanShiCi.Items.Count];
             int itemCount = 0;
-            string chaxun = "", loginurl = "";
+            string loginurl = "";
             // The loop count is read on the UI thread, from the list the array was sized by.
             DiamondWordState diamond = new DiamondWordState { form = this };
             this.Invoke(new MethodInvoker(diamond.ReadItemCount));

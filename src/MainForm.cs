@@ -88,7 +88,7 @@ namespace Practice1
                             // numbered from 1, the keyword is taken from column 1, and every row
                             // starts checked.
                             listView_XuanZe.Items.Clear();
-                            ListViewItem myItem1 = new ListViewItem();
+                            ListViewItem myItem1;
                             int i=1;
                             foreach (ListViewItem allitem1 in listView_ChaXun.CheckedItems)
                             {
@@ -131,7 +131,6 @@ namespace Practice1
                             {
                                
                                 richTextBox_KaWei.Clear();
-                                int[] aleary = new int[7];//记录各列数值
                             
                                 int sum=0;
                                 int i,j;
@@ -155,8 +154,7 @@ namespace Practice1
                                     sum=0;
                                     for (j=1;j<8;j++)
                                     {
-                                        aleary[j-1] = int.Parse(listView_KaWei_Center.Items[i].SubItems[j].Text);
-                                        sum+=aleary[j-1];
+                                        sum+=int.Parse(listView_KaWei_Center.Items[i].SubItems[j].Text);
                                     }
                                     listView_KaWei_Center.Items[i].SubItems[8].Text=sum.ToString();
                                 }
@@ -498,7 +496,6 @@ namespace Practice1
                         listView_BianHua_DiQu.Items.Add(item);
                     }
 
-                    int FlagTest=0;
                     if(reader1!=null)
                    {
                        
@@ -524,7 +521,6 @@ namespace Practice1
                         {
                              ListViewItem item=new ListViewItem(arry,-1);
                              listView_BianHua_GuanJianCi1.Items.Add(item);
-                             FlagTest++;
                         }
 
                     }
